@@ -509,18 +509,5 @@ namespace M104.UIL
 
         
         #endregion
-
-        /// <summary>
-        /// The standard designer dispose pattern: components are released only on an explicit
-        /// Dispose, never from a finalizer.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

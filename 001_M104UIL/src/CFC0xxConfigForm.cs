@@ -371,7 +371,6 @@ namespace M104.UIL
             messageForm.Show();
         }
 
-        private System.ComponentModel.IContainer components;
         private System.Windows.Forms.Button btnTOVolumeTotalUnit;
         private System.Windows.Forms.Button btnTOTotalReset;
         private System.Windows.Forms.TabPage tpgTotal;

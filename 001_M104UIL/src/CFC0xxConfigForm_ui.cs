@@ -104,7 +104,7 @@ namespace M104.UIL
             System.Threading.Thread.Sleep(500);
             if (ProgramInit.flagPWD == false)
             {
-                MessageBox.Show(ProgramInit.strLanguage("Please Input Password!", "请先输入密码!"));
+                MessageBox("Please Input Password!", "请先输入密码!");
             }
             else
             {

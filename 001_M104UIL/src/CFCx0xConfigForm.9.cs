@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using IrisSkin4;
 using M104.DALFactory;
 using M104.DAL;
 namespace M104.UIL

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using M104.BLL;
-using M104.IDAL;
 using M104.DALFactory;
 using ZedGraph;
 

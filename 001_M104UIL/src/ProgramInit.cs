@@ -224,6 +224,24 @@ namespace M104.UIL
         public const uint M2302 = 2302;
         public const uint M2303 = 2303;
 
+        /// <summary>
+        /// The CFC0xx model codes above, by model name, for the configuration form's switches.
+        /// </summary>
+        public enum ConverterType
+        {
+            CFC_010 = 10,
+            CFC_010II = 11,
+            CFC_020 = 20,
+            CFC_020_NoPress = 21,
+            CFC_020T_NoPress = 22,
+            CFC_020T = 23,
+            CFC_025 = 25,
+            CFC_030 = 30,
+            CFC_031 = 31,
+            CFC_030A = 40,
+            CFC_060 = 60,
+        }
+
         //---------TelneNia Series-----------
         public const uint M100 = 100;
 

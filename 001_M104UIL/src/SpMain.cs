@@ -1536,6 +1536,65 @@ namespace M104.UIL
         }
 
         /******************************************************
+        * 函数名称：openPort
+        * 函数功能：按portName、baudRate、parity、dataBits、stopBits打开串口
+        * 函数返回值：打开成功返回true；失败时串口关闭，返回false
+        ********************************************************/
+        public static bool openPort()
+        {
+            isConnect = false;
+            if (spMain != null)
+            {
+                spMain.Dispose();
+            }
+            try
+            {
+                spMain = new SerialPort(portName, baudRate, parity, dataBits, stopBits);
+                spMain.Open();
+                return true;
+            }
+            catch (Exception)
+            {
+                spMain.Dispose();
+                return false;
+            }
+        }
+
+        /******************************************************
+        * 函数名称：connectDevice
+        * 函数功能：在已打开的串口上探测slaveAddr，有应答则连接，并读取变送器型号和内部版本
+        * 函数参数：slaveAddr--设备地址
+        * 函数返回值：设备应答返回true，否则返回false（isConnect = false）
+        ********************************************************/
+        public static bool connectDevice(Byte slaveAddr)
+        {
+            uint uiType;
+            float fVersion;
+
+            // The transfer methods only send while isConnect is true.
+            slaveAddress = slaveAddr;
+            isConnect = true;
+            if (rdSingleUintPara(slaveAddr, rdInputRegCmd, (short)((testAddrHigh << 8) | testAddrLow), out uiType) == false)
+            {
+                isConnect = false;
+                return false;
+            }
+
+            // A failed read keeps the value already held.
+            if (ProgramInit.CONFIG_U32_CONVTYPE.rdUIntParam(slaveAddr, rdHoldRegCmd, out uiType) == true)
+            {
+                ProgramInit.converterType = uiType;
+            }
+            // 1.34 -> 134
+            if (ProgramInit.T1_F32_INTERVER.rdFloatParam(slaveAddr, rdHoldRegCmd, out fVersion) == true)
+            {
+                ProgramInit.CFC0xxInterVersion = (int)Math.Round(fVersion * 100);
+            }
+            ProgramInit.flagPWD = false;
+            return true;
+        }
+
+        /******************************************************
         * 函数名称：CRC16
         * 函数功能：计算出data的CRC16的校验码
         * 函数参数：data--数组首地址

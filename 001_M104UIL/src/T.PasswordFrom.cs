@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ModbusRTUMasterRequest;
 using System.Threading;
 
 namespace M104.UIL

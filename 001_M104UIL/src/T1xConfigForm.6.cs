@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using M104.Com;
 using M104.DALFactory;
-using M104.ModbusProtocal;
-using M104.Function;
 
 namespace M104.UIL {
     /// <summary>

@@ -5,14 +5,14 @@ using System.Windows.Forms;
 
 namespace M104.UIL
 {
-    public partial class TransmitterConfigForm
+    public partial class CFCx0xConfigForm
     {
         /// <summary>
         /// 初始化配置窗体的控件
         /// </summary>
         private void InitializeComponentPart3()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TransmitterConfigForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CFCx0xConfigForm));
             // 
             // gpbT3CurrOutput
             // 

@@ -1,6 +1,6 @@
 namespace M104.UIL
 {
-    partial class TransmitterConfigForm
+    partial class CFCx0xConfigForm
     {
         #region Windows 窗体设计器生成的代码
 
@@ -10,7 +10,7 @@ namespace M104.UIL
         /// </summary>
         private void InitializeComponentPart4()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TransmitterConfigForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CFCx0xConfigForm));
             this.gpbT2CurrOutput.Controls.Add(this.txbT2CurrVarMin);
             this.gpbT2CurrOutput.Controls.Add(this.lblT2CurrVarMinUnit);
             this.gpbT2CurrOutput.Controls.Add(this.btnT2CurrVarMax);
@@ -1222,7 +1222,7 @@ namespace M104.UIL
             this.tsslOperateInfo});
             this.stsUserConfigPara.Name = "stsUserConfigPara";
             // 
-            // TransmitterConfigForm
+            // CFCx0xConfigForm
             // 
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1232,7 +1232,7 @@ namespace M104.UIL
             this.Controls.Add(this.stsUserConfigPara);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "TransmitterConfigForm";
+            this.Name = "CFCx0xConfigForm";
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.T0x0ConfigForm_FormClosed);
             this.Load += new System.EventHandler(this.T0x0ConfigForm_Load);
             this.tpgTotal.ResumeLayout(false);

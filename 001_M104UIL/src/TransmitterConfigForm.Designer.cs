@@ -1,11 +1,11 @@
 namespace M104.UIL
 {
-    public partial class TransmitterConfigForm : System.Windows.Forms.Form
+    public partial class CFCx0xConfigForm : System.Windows.Forms.Form
     {
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TransmitterConfigForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(CFCx0xConfigForm));
             this.btnVolumeTotalUnit = new System.Windows.Forms.Button();
             this.tpgTotal = new System.Windows.Forms.TabPage();
             this.cmbVolumeTotalDirection = new System.Windows.Forms.ComboBox();

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace M104.UIL
 {
-    public partial class TransmitterConfigForm : Form
+    public partial class CFCx0xConfigForm : Form
     {
         //单精度浮点型数门限值
         float fv;

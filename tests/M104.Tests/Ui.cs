@@ -1,0 +1,38 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace M104.Tests
+{
+    /// <summary>Reaches the forms' own controls and handlers, as a user's clicks do.</summary>
+    public static class Ui
+    {
+        private const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object form, string field)
+        {
+            return (T)form.GetType().GetField(field, Any).GetValue(form);
+        }
+
+        public static object Call(object form, string method, params object[] args)
+        {
+            return form.GetType().GetMethod(method, Any).Invoke(form, args);
+        }
+
+        /// <summary>Runs a Click (or other EventArgs) handler.</summary>
+        public static void Click(object form, string handler)
+        {
+            Call(form, handler, form, EventArgs.Empty);
+        }
+
+        public static void SetText(object form, string field, string text)
+        {
+            Get<Control>(form, field).Text = text;
+        }
+
+        public static string Text(object form, string field)
+        {
+            return Get<Control>(form, field).Text;
+        }
+    }
+}
