@@ -23,7 +23,8 @@ namespace M104.UIL
         #endregion
         #region 各种触发事件
         /// <summary>
-        /// Reads the status parameter and lists one line per set bit among the low five. The list
+        /// Reads the status parameter and lists one line per set bit among the low five, or Running
+        /// Normally when none of them is set. The list
         /// is cleared only after a successful read, so a failed read leaves the previous contents
         /// shown.
         /// </summary>
@@ -59,7 +60,7 @@ namespace M104.UIL
                     {
                         ltbStatusInfo.Items.Add(ProgramInit.strLanguage("Sensor Temp. Fault!", "传感器温度异常!"));
                     }
-                    else
+                    if ((byTemp & ((byte)0x1F)) == 0x00)
                     {
                         ltbStatusInfo.Items.Add(ProgramInit.strLanguage("Running Normally", "运行正常"));
                     }

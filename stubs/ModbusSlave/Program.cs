@@ -12,6 +12,8 @@
 //       a write to <entry> unlocks when it equals the password, else locks; each status
 //       register then holds <value> (default: the password) when unlocked, 0 when locked;
 //       a write to <set> while unlocked changes the password.
+//   command <holding address>   a command register: after a write, the next read returns the
+//       written value and then the register clears to 0, as when the device has acted on it.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -34,6 +36,7 @@ namespace M104.Stubs
         static double lockPassword;
         static bool unlocked;
         static readonly List<KeyValuePair<int, string>> lockStatus = new List<KeyValuePair<int, string>>();
+        static readonly Dictionary<int, bool> commands = new Dictionary<int, bool>();
 
         public static int Main(string[] args)
         {
@@ -45,6 +48,8 @@ namespace M104.Stubs
             Load(args[1]);
             SerialPort port = new SerialPort(args[0], args.Length > 2 ? int.Parse(args[2]) : 38400, Parity.None, 8, StopBits.One);
             port.Open();
+            // Bytes written to the line before the stand-in ran are not for it.
+            port.DiscardInBuffer();
             Console.WriteLine("ModbusSlave on {0}, address {1}", args[0], OwnAddress());
             List<byte> frame = new List<byte>();
             byte[] buffer = new byte[512];
@@ -93,6 +98,9 @@ namespace M104.Stubs
                     case "address":
                         addressRegister = int.Parse(f[1]);
                         addressType = f[2];
+                        break;
+                    case "command":
+                        commands[int.Parse(f[1])] = false;
                         break;
                     case "password":
                         lockType = f[1];
@@ -200,6 +208,10 @@ namespace M104.Stubs
                         reply.Add((byte)(bank[(start + i) & 0xFFFF] >> 8));
                         reply.Add((byte)bank[(start + i) & 0xFFFF]);
                     }
+                    if (f[1] == 0x03)
+                    {
+                        Acted(start, quantity);
+                    }
                     return Seal(reply);
                 case 0x10:
                     if (f.Length != 9 + f[6] || f[6] != quantity * 2)
@@ -218,8 +230,25 @@ namespace M104.Stubs
             }
         }
 
+        /// <summary>Clears the command registers that were written and have now been read.</summary>
+        static void Acted(int start, int quantity)
+        {
+            foreach (int address in new List<int>(commands.Keys))
+            {
+                if (commands[address] && address >= start && address < start + quantity)
+                {
+                    holding[address] = holding[address + 1] = 0;
+                    commands[address] = false;
+                }
+            }
+        }
+
         static void Written(int start)
         {
+            if (commands.ContainsKey(start))
+            {
+                commands[start] = true;
+            }
             if (start == lockEntry)
             {
                 unlocked = Fetch(holding, lockEntry, lockType) == lockPassword;

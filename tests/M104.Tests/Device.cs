@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using M104.UIL;
 using Xunit;
 
@@ -69,6 +70,33 @@ namespace M104.Tests
             SpMain.commDataFormat = SpMain.bigEndian;
             Assert.True(SpMain.openPort());
             Assert.True(SpMain.connectDevice(1));
+        }
+
+        /// <summary>Activates the device's password 1234 with the family's password form.</summary>
+        public static void Activate(Form passwordForm)
+        {
+            using (passwordForm)
+            {
+                passwordForm.Show();
+                Ui.SetText(passwordForm, "txbPWActive", "1234");
+                Ui.Click(passwordForm, "btnPWActive_Click");
+            }
+            Assert.True(ProgramInit.flagPWD);
+        }
+
+        /// <summary>A holding register of the stand-in, read as a float.</summary>
+        public static float Holding(short address)
+        {
+            float value;
+            Assert.True(SpMain.rdSingleFloatPara(SpMain.slaveAddress, SpMain.rdHoldRegCmd, address, out value));
+            return value;
+        }
+
+        public static uint HoldingUInt(short address)
+        {
+            uint value;
+            Assert.True(SpMain.rdSingleUintPara(SpMain.slaveAddress, SpMain.rdHoldRegCmd, address, out value));
+            return value;
         }
 
         public void Dispose()
