@@ -1642,6 +1642,7 @@ namespace M104.UIL
             resources.ApplyResources(this.btnRestoreFactory, "btnRestoreFactory");
             this.btnRestoreFactory.Name = "btnRestoreFactory";
             this.btnRestoreFactory.UseVisualStyleBackColor = true;
+            this.btnRestoreFactory.Click += new System.EventHandler(this.btnRestoreFactory_Click);
             // 
             // txbCF16
             // 
@@ -1653,6 +1654,7 @@ namespace M104.UIL
             resources.ApplyResources(this.btnCF16, "btnCF16");
             this.btnCF16.Name = "btnCF16";
             this.btnCF16.UseVisualStyleBackColor = true;
+            this.btnCF16.Click += new System.EventHandler(this.btnCF16_Click);
             // 
             // txbEquation
             // 
@@ -1664,6 +1666,7 @@ namespace M104.UIL
             resources.ApplyResources(this.btnEquation, "btnEquation");
             this.btnEquation.Name = "btnEquation";
             this.btnEquation.UseVisualStyleBackColor = true;
+            this.btnEquation.Click += new System.EventHandler(this.btnEquation_Click);
             // 
             // lblFilterDurationUnit
             // 

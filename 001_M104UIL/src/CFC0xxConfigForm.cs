@@ -154,12 +154,10 @@ namespace M104.UIL
                             tsslOperateInfo.Text = ProgramInit.strLanguage("Scan-List No." + (i + 1).ToString() + " Set Successfully", "扫描列表" + (i + 1).ToString() + "设置成功");
                             tsslOperateInfo.ForeColor = System.Drawing.Color.ForestGreen;
 
-                            // The index into uCFC0xxConfigParam is 9 plus the selected measured
-                            // value, not 9 plus the slot number i, so which slot was written is
-                            // not part of where the result is stored. The cache is updated only
-                            // after the device acknowledged the write; a failed write leaves it
-                            // untouched.
-                            DataInfo.uCFC0xxConfigParam[9 + this.ScanListCmb[i].SelectedIndex] = address;
+                            // Slot i's code is cached at 9 + i, where the refresh reads the 16
+                            // codes. The cache is updated only after the device acknowledged the
+                            // write; a failed write leaves it untouched.
+                            DataInfo.uCFC0xxConfigParam[9 + i] = address;
                         }
                         else
                         {

@@ -34,5 +34,26 @@ namespace M104.Tests
         {
             return Get<Control>(form, field).Text;
         }
+
+        public static void Choose(object form, string combo, int index)
+        {
+            Get<ComboBox>(form, combo).SelectedIndex = index;
+        }
+
+        /// <summary>Types text into a box and presses its button.</summary>
+        public static void Enter(object form, string field, string text, string handler)
+        {
+            SetText(form, field, text);
+            Click(form, handler);
+        }
+
+        /// <summary>Shows a configuration form (its Load reads the device) on the given tab.</summary>
+        public static T Open<T>(int tab) where T : Form, new()
+        {
+            T form = new T();
+            form.Show();
+            Get<TabControl>(form, "tabcNormalParma").SelectedIndex = tab;
+            return form;
+        }
     }
 }
