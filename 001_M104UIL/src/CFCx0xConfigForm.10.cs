@@ -305,19 +305,14 @@ namespace M104.UIL
                 return;
             }
 
-            // The index is read from cmbT1MdbParity, while the other Modbus handlers here read
-            // from T4 controls.
-            float wfv = Convert.ToSingle(cmbT1MdbParity.SelectedIndex);
-            // The write goes through CONFIG_F32_MODBUSPARITY2, but the read-back below uses
-            // CONFIG_F32_MODBUSPARITY. Both register objects must refer to the same setting for
-            // the comparison to mean anything.
-            ProgramInit.CONFIG_F32_MODBUSPARITY2.wrFloatParamNoVerify(SpMain.slaveAddress, wfv); ;
+            float wfv = Convert.ToSingle(cmbT4MdbParity.SelectedIndex);
+            ProgramInit.CONFIG_F32_MODBUSPARITY.wrFloatParamNoVerify(SpMain.slaveAddress, wfv); ;
 
             Parity pt = Parity.None;
             // Index 0 is None, 1 is Odd and 2 is Even. Any other index, including -1 when nothing
             // is selected, falls back to None on the local port only, while the raw index has
             // already been sent to the meter.
-            switch (cmbT1MdbParity.SelectedIndex)
+            switch (cmbT4MdbParity.SelectedIndex)
             {
                 case 0:
                     pt = Parity.None;

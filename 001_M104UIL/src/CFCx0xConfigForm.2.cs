@@ -589,7 +589,7 @@ namespace M104.UIL
 
                         //---------------终端2
                         //终端2端口类型
-                        m81 = ((uint)(DataInfo.fCFCx00Param[38]));
+                        m81 = ((uint)(DataInfo.fCFCx00Param[32]));
                         if (m81 >= cmbT2BoardType.Items.Count)
                         {
                             tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Board Type Error!", "端口2板卡类型错误!");
@@ -601,7 +601,7 @@ namespace M104.UIL
                         }
 
                         //端口2功能
-                        m81 = ((uint)(DataInfo.fCFCx00Param[32]));
+                        m81 = ((uint)(DataInfo.fCFCx00Param[38]));
                         // Codes 5 to 10 each select one of the six terminal 2 panels. Exactly one
                         // of them is made visible and moved to (8, 56), and the rest are hidden.
                         switch (m81)
@@ -1025,53 +1025,53 @@ namespace M104.UIL
                                 cmbT2Mode.SelectedIndex = 0;
                                 btnT2Mode.Enabled = false;
                                 //开关量信号模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[55]));
-                                if (m81 >= cmbT2SwitchSignalMode.Items.Count)
+                                m81 = ((uint)(DataInfo.fCFCx00Param[147]));
+                                if (m81 >= cmbT2SwitchInSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Signal Mode Error!", "端口2开关量信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchSignalMode.SelectedIndex = (int)m81;
+                                    cmbT2SwitchInSignalMode.SelectedIndex = (int)m81;
                                 }
                                 //开关量极性
-                                m81 = ((uint)(DataInfo.fCFCx00Param[56]));
-                                if (m81 >= cmbT2SwitchPolarity.Items.Count)
+                                m81 = ((uint)(DataInfo.fCFCx00Param[148]));
+                                if (m81 >= cmbT2SwitchInPolarity.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Polarity Error!", "端口2开关量极性错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchPolarity.SelectedIndex = (int)m81;
+                                    cmbT2SwitchInPolarity.SelectedIndex = (int)m81;
                                 }
                                 //开关量关联事件
-                                m81 = ((uint)(DataInfo.fCFCx00Param[60]));
-                                if (m81 >= cmbT2SwitchRelatedEvent.Items.Count)
+                                m81 = ((uint)(DataInfo.fCFCx00Param[152]));
+                                if (m81 >= cmbT2SwitchInRelatedEvent.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Related Events Error!", "端口2开关量关联事件错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchRelatedEvent.SelectedIndex = (int)m81;
+                                    cmbT2SwitchInRelatedEvent.SelectedIndex = (int)m81;
                                 }
                                 //开关量限定选项
-                                m81 = ((uint)(DataInfo.fCFCx00Param[57]));
-                                if (m81 >= cmbT2SwitchLimitOption.Items.Count)
+                                m81 = ((uint)(DataInfo.fCFCx00Param[149]));
+                                if (m81 >= cmbT2SwitchInLimitOption.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Limit Options Error!", "端口2开关量限定选项错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchLimitOption.SelectedIndex = (int)m81;
+                                    cmbT2SwitchInLimitOption.SelectedIndex = (int)m81;
                                 }
                                 //开关量动作延时
-                                txbT2SwitchActionDelay.Text = DataInfo.fCFCx00Param[59].ToString();
+                                txbT2SwitchInActionDelay.Text = DataInfo.fCFCx00Param[151].ToString();
                                 //开关量约束值
-                                txbT2SwitchLimitValue.Text = DataInfo.fCFCx00Param[58].ToString();
+                                txbT2SwitchInLimitValue.Text = DataInfo.fCFCx00Param[150].ToString();
                                 break;
                             default:
                                 gpbT2SwitchInput.Visible = false;
@@ -1210,27 +1210,27 @@ namespace M104.UIL
                                 //电流输出的匹配变量选择
                                 if (DataInfo.fCFCx00Param[101] == 0)
                                 {
-                                    cmbT3Curr0mAMatchVar.SelectedIndex = 0;
-                                    lblT3Curr0mAVarMaxUnit.Text = "kg/hour";
-                                    lblT3Curr0mAVarMinUnit.Text = "kg/hour";
+                                    cmbT3CurrMatchVar.SelectedIndex = 0;
+                                    lblT3CurrVarMaxUnit.Text = "kg/hour";
+                                    lblT3CurrVarMinUnit.Text = "kg/hour";
                                 }
                                 else if (DataInfo.fCFCx00Param[101] == 1)
                                 {
-                                    cmbT3Curr0mAMatchVar.SelectedIndex = 1;
-                                    lblT3Curr0mAVarMaxUnit.Text = "m³/hour";
-                                    lblT3Curr0mAVarMinUnit.Text = "m³/hour";
+                                    cmbT3CurrMatchVar.SelectedIndex = 1;
+                                    lblT3CurrVarMaxUnit.Text = "m³/hour";
+                                    lblT3CurrVarMinUnit.Text = "m³/hour";
                                 }
                                 else if (DataInfo.fCFCx00Param[101] == 2)
                                 {
-                                    cmbT3Curr0mAMatchVar.SelectedIndex = 2;
-                                    lblT3Curr0mAVarMaxUnit.Text = "kg/m³";
-                                    lblT3Curr0mAVarMinUnit.Text = "kg/m³";
+                                    cmbT3CurrMatchVar.SelectedIndex = 2;
+                                    lblT3CurrVarMaxUnit.Text = "kg/m³";
+                                    lblT3CurrVarMinUnit.Text = "kg/m³";
                                 }
                                 else
                                 {
-                                    cmbT3Curr0mAMatchVar.SelectedIndex = 3;
-                                    lblT3Curr0mAVarMaxUnit.Text = "℃";
-                                    lblT3Curr0mAVarMinUnit.Text = "℃";
+                                    cmbT3CurrMatchVar.SelectedIndex = 3;
+                                    lblT3CurrVarMaxUnit.Text = "℃";
+                                    lblT3CurrVarMinUnit.Text = "℃";
                                 }
                                 //电流的输出模式
                                 m82 = ((uint)(DataInfo.fCFCx00Param[99]));
@@ -1514,53 +1514,53 @@ namespace M104.UIL
                                 cmbT3Mode.SelectedIndex = 0;
                                 btnT3Mode.Enabled = false;
                                 //开关量信号模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[88]));
-                                if (m82 >= cmbT3SwitchSignalMode.Items.Count)
+                                m82 = ((uint)(DataInfo.fCFCx00Param[153]));
+                                if (m82 >= cmbT3SwitchInSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Signal Mode Error!", "端口3开关量信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchSignalMode.SelectedIndex = (int)m82;
+                                    cmbT3SwitchInSignalMode.SelectedIndex = (int)m82;
                                 }
                                 //开关量极性
-                                m82 = ((uint)(DataInfo.fCFCx00Param[89]));
-                                if (m82 >= cmbT3SwitchPolarity.Items.Count)
+                                m82 = ((uint)(DataInfo.fCFCx00Param[154]));
+                                if (m82 >= cmbT3SwitchInPolarity.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Polarity Error!", "端口3开关量极性错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchPolarity.SelectedIndex = (int)m82;
+                                    cmbT3SwitchInPolarity.SelectedIndex = (int)m82;
                                 }
                                 //开关量关联事件
-                                m82 = ((uint)(DataInfo.fCFCx00Param[93]));
-                                if (m82 >= cmbT3SwitchRelatedEvent.Items.Count)
+                                m82 = ((uint)(DataInfo.fCFCx00Param[158]));
+                                if (m82 >= cmbT3SwitchInRelatedEvent.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Related Events Error!", "端口3开关量关联事件错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchRelatedEvent.SelectedIndex = (int)m82;
+                                    cmbT3SwitchInRelatedEvent.SelectedIndex = (int)m82;
                                 }
                                 //开关量限定选项
-                                m82 = ((uint)(DataInfo.fCFCx00Param[90]));
-                                if (m82 >= cmbT3SwitchLimitOption.Items.Count)
+                                m82 = ((uint)(DataInfo.fCFCx00Param[155]));
+                                if (m82 >= cmbT3SwitchInLimitOption.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Limit Options Error!", "端口3开关量限定选项错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchLimitOption.SelectedIndex = (int)m82;
+                                    cmbT3SwitchInLimitOption.SelectedIndex = (int)m82;
                                 }
                                 //开关量动作延时
-                                txbT3SwitchActionDelay.Text = DataInfo.fCFCx00Param[92].ToString();
+                                txbT3SwitchInActionDelay.Text = DataInfo.fCFCx00Param[157].ToString();
                                 //开关量约束值
-                                txbT3SwitchLimitValue.Text = DataInfo.fCFCx00Param[91].ToString();
+                                txbT3SwitchInLimitValue.Text = DataInfo.fCFCx00Param[156].ToString();
                                 break;
                             default:
                                 gpbT3SwitchInput.Visible = false;
@@ -1620,7 +1620,7 @@ namespace M104.UIL
 
                         //---------------终端1
                         //1工作模式
-                        cmbT1Mode.SelectedIndex = 0;
+                        cmbT1Mode.Text = "";
                         btnT1Mode.Enabled = false;
                         //2端口类型
                         cmbT1BoardType.SelectedIndex = 0;
@@ -1668,7 +1668,7 @@ namespace M104.UIL
                         btnT1CurrVarMin.Enabled = false;
                         //---------------终端2
                         //1工作模式
-                        cmbT2Mode.SelectedIndex = 0;
+                        cmbT2Mode.Text = "";
                         btnT2Mode.Enabled = false;
                         //2端口类型
                         cmbT2BoardType.SelectedIndex = 0;
@@ -1822,7 +1822,7 @@ namespace M104.UIL
                         btnT2SwitchInLimitValue.Enabled = false;
                         //---------------终端3
                         //1工作模式
-                        cmbT3Mode.SelectedIndex = 0;
+                        cmbT3Mode.Text = "";
                         btnT3Mode.Enabled = false;
                         //2端口类型
                         cmbT3BoardType.SelectedIndex = 0;

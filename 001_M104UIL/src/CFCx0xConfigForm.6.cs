@@ -1286,8 +1286,7 @@ namespace M104.UIL
 
             {
 
-                // The value sent for the fault mode is taken from cmbT1CurrSignalMode.
-                fv = cmbT1CurrSignalMode.SelectedIndex;
+                fv = cmbT1CurrFaultMode.SelectedIndex;
 
                 if (ProgramInit.C300_F32_CurrOutFaultMode1.wrFloatParam(SpMain.slaveAddress, fv, 3))
 

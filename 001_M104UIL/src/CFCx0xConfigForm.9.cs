@@ -117,9 +117,7 @@ namespace M104.UIL
         }
 
         /// <summary>
-        /// This handler writes through the same parameter object and table slot 81 as
-        /// btnT3FreqVarMax_Click. The last of the two to succeed determines what the device and the
-        /// table hold.
+        /// Writes terminal 3's maximum frequency (C300_F32_FreqMaxValue2), cached in slot 80.
         /// </summary>
         private void btnT3FreqMax_Click(object sender, EventArgs e)
         {
@@ -140,7 +138,7 @@ namespace M104.UIL
                     // FormatException, and a value beyond float range throws OverflowException.
                     // Both land in the catch below.
                     fv = Convert.ToSingle(txbT3FreqMax.Text);
-                    if (!ProgramInit.C300_F32_FreqVarMax2.wrFloatParam(SpMain.slaveAddress, fv, 3))
+                    if (!ProgramInit.C300_F32_FreqMaxValue2.wrFloatParam(SpMain.slaveAddress, fv, 3))
                     {
                         tsslOperateInfo.Text = ProgramInit.strLanguage("Terminal 3 Freq. Max Value Set Failed", "端口3最大频率设置失败");
                         tsslOperateInfo.ForeColor = Color.OrangeRed;
@@ -149,8 +147,8 @@ namespace M104.UIL
                     {
                         tsslOperateInfo.Text = ProgramInit.strLanguage("Terminal 3 Freq. Max Value Set Successfully", "端口3最大频率设置成功");
                         tsslOperateInfo.ForeColor = Color.ForestGreen;
-                        // Slot 81 is the same slot btnT3FreqVarMax_Click writes.
-                        DataInfo.fCFCx00Param[81] = fv;
+                        // Slot 80 holds the maximum frequency the display reads.
+                        DataInfo.fCFCx00Param[80] = fv;
                     }
                 }
                 catch
