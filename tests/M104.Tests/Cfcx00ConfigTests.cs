@@ -1,5 +1,4 @@
 using System;
-using System.Threading;
 using System.Windows.Forms;
 using M104.UIL;
 using Xunit;
@@ -8,8 +7,7 @@ namespace M104.Tests
 {
     /// <summary>
     /// CFCx0xConfigForm against the CFCx00 stand-in (model 300): a test per tab, and one per mended
-    /// slip. Like the T1x form it reads on a background timer; the tests let one pass fill the
-    /// cache, then stop the auto refresh before reading registers themselves.
+    /// slip.
     /// </summary>
     [Collection("device")]
     public class Cfcx00ConfigTests
@@ -25,13 +23,9 @@ namespace M104.Tests
         {
             device.Connect("cfcx00.txt", lines);
             Device.Activate(new CFCx0xPasswordForm());
-            CFCx0xConfigForm form = Ui.Open<CFCx0xConfigForm>(tab);
+            CFCx0xConfigForm form = Ui.OpenQuiet<CFCx0xConfigForm>(tab);
             try
             {
-                Thread.Sleep(1000);
-                Ui.Get<CheckBox>(form, "ckbAutoFresh").Checked = false;
-                Thread.Sleep(300);
-                Ui.Click(form, "tmrFresh_Tick");
                 job(form);
             }
             finally

@@ -6,11 +6,7 @@ using Xunit;
 
 namespace M104.Tests
 {
-    /// <summary>
-    /// T1xConfigForm, one test per tab, against the T1x stand-in (model 2200). Its values are read
-    /// on a background timer; the tests let one pass fill the cache, then stop the auto refresh
-    /// so their own register reads do not share the line with it.
-    /// </summary>
+    /// <summary>T1xConfigForm, one test per tab, against the T1x stand-in (model 2200).</summary>
     [Collection("device")]
     public class T1xConfigTests
     {
@@ -25,13 +21,9 @@ namespace M104.Tests
         {
             device.Connect("t1x.txt", lines);
             Device.Activate(new T1xPasswordForm());
-            T1xConfigForm form = Ui.Open<T1xConfigForm>(tab);
+            T1xConfigForm form = Ui.OpenQuiet<T1xConfigForm>(tab);
             try
             {
-                Thread.Sleep(1000);
-                Ui.Get<CheckBox>(form, "ckbAutoFresh").Checked = false;
-                Thread.Sleep(300);
-                Ui.Click(form, "tmrFresh_Tick");
                 job(form);
             }
             finally

@@ -55,5 +55,19 @@ namespace M104.Tests
             Get<TabControl>(form, "tabcNormalParma").SelectedIndex = tab;
             return form;
         }
+
+        /// <summary>
+        /// Opens a form that reads on a background timer, lets one pass fill its values, then
+        /// stops the auto refresh, so a test's own register reads do not share the line with it.
+        /// </summary>
+        public static T OpenQuiet<T>(int tab) where T : Form, new()
+        {
+            T form = Open<T>(tab);
+            System.Threading.Thread.Sleep(1000);
+            Get<CheckBox>(form, "ckbAutoFresh").Checked = false;
+            System.Threading.Thread.Sleep(300);
+            Click(form, "tmrFresh_Tick");
+            return form;
+        }
     }
 }
