@@ -78,8 +78,7 @@ namespace M104.Tests
             using (passwordForm)
             {
                 passwordForm.Show();
-                Ui.SetText(passwordForm, "txbPWActive", "1234");
-                Ui.Click(passwordForm, "btnPWActive_Click");
+                Ui.Enter(passwordForm, "txbPWActive", "1234", "btnPWActive_Click");
             }
             Assert.True(ProgramInit.flagPWD);
         }

@@ -74,8 +74,7 @@ namespace M104.Tests
                 Ui.Click(form, "btnAlarmInfoSearch_Click");
                 Assert.Equal(new[] { "传感器故障" }, Lines(form, "ltbAlarmInfo"));
 
-                Ui.SetText(form, "txbSearchNumb", "2");
-                Ui.Click(form, "btnAlarmHistoryRecord_Click");
+                Ui.Enter(form, "txbSearchNumb", "2", "btnAlarmHistoryRecord_Click");
                 Assert.Equal(new[] { "2024-1-15 10:30:0", "传感器故障" }, Lines(form, "ltbHistoryAlarmRecord"));
 
                 Ui.Click(form, "btnStatusInfo_Click");

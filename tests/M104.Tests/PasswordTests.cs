@@ -14,12 +14,6 @@ namespace M104.Tests
             this.device = device;
         }
 
-        private static void Enter(Form form, string field, string text, string handler)
-        {
-            Ui.SetText(form, field, text);
-            Ui.Click(form, handler);
-        }
-
         private static string PasswordNode()
         {
             using (MainForm main = new MainForm())
@@ -38,21 +32,21 @@ namespace M104.Tests
             using (CFC0xxPasswordForm form = new CFC0xxPasswordForm())
             {
                 form.Show();
-                Enter(form, "txbPWActive", "4321", "btnPWActive_Click");
+                Ui.Enter(form, "txbPWActive", "4321", "btnPWActive_Click");
                 Assert.Equal("Password Error", ProgramInit.messageText);
                 Assert.False(ProgramInit.flagPWD);
-                Enter(form, "txbPWActive", "12ab", "btnPWActive_Click");
+                Ui.Enter(form, "txbPWActive", "12ab", "btnPWActive_Click");
                 Assert.Equal("Non numeric", ProgramInit.messageText);
 
-                Enter(form, "txbPWActive", "1234", "btnPWActive_Click");
+                Ui.Enter(form, "txbPWActive", "1234", "btnPWActive_Click");
                 Assert.Equal("Password Activated", ProgramInit.messageText);
                 Assert.True(ProgramInit.flagPWD);
                 Assert.Equal("Password：Activated", PasswordNode());
 
                 Ui.SetText(form, "txbOldPW", "1234");
-                Enter(form, "txbNewPW", "10000", "btnPWSure_Click");
+                Ui.Enter(form, "txbNewPW", "10000", "btnPWSure_Click");
                 Assert.Equal("Invalid password format", ProgramInit.messageText);
-                Enter(form, "txbNewPW", "4321", "btnPWSure_Click");
+                Ui.Enter(form, "txbNewPW", "4321", "btnPWSure_Click");
                 Assert.Equal("Set Successfully", ProgramInit.messageText);
                 Assert.Equal(4321u, Device.HoldingUInt(1134));
             }
@@ -65,14 +59,14 @@ namespace M104.Tests
             using (CFCx0xPasswordForm form = new CFCx0xPasswordForm())
             {
                 form.Show();
-                Enter(form, "txbPWActive", "4321", "btnPWActive_Click");
+                Ui.Enter(form, "txbPWActive", "4321", "btnPWActive_Click");
                 Assert.Equal("Password Error", ProgramInit.messageText);
-                Enter(form, "txbPWActive", "1234", "btnPWActive_Click");
+                Ui.Enter(form, "txbPWActive", "1234", "btnPWActive_Click");
                 Assert.Equal("Password Activated", ProgramInit.messageText);
                 Assert.Equal("Password：Activated", PasswordNode());
 
                 Ui.SetText(form, "txbOldPW", "1234");
-                Enter(form, "txbNewPW", "4321", "btnPWSure_Click");
+                Ui.Enter(form, "txbNewPW", "4321", "btnPWSure_Click");
                 Assert.Equal("Set Successfully", ProgramInit.messageText);
                 Assert.Equal(4321u, Device.HoldingUInt(1938));
             }
@@ -85,14 +79,14 @@ namespace M104.Tests
             using (T1xPasswordForm form = new T1xPasswordForm())
             {
                 form.Show();
-                Enter(form, "txbPWActive", "4321", "btnPWActive_Click");
+                Ui.Enter(form, "txbPWActive", "4321", "btnPWActive_Click");
                 Assert.Equal("Password Error", ProgramInit.messageText);
-                Enter(form, "txbPWActive", "1234", "btnPWActive_Click");
+                Ui.Enter(form, "txbPWActive", "1234", "btnPWActive_Click");
                 Assert.Equal("Password Activated", ProgramInit.messageText);
                 Assert.Equal("Password：Activated", PasswordNode());
 
                 Ui.SetText(form, "txbOldPW", "1234");
-                Enter(form, "txbNewPW", "4321", "btnPWSure_Click");
+                Ui.Enter(form, "txbNewPW", "4321", "btnPWSure_Click");
                 Assert.Equal("Set Successfully", ProgramInit.messageText);
                 Assert.Equal(4321f, Device.Holding(1938));
             }

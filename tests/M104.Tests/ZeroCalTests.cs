@@ -26,11 +26,9 @@ namespace M104.Tests
 
                 Ui.Click(form, "btnAutoCal_Click");
                 Assert.Equal(1f, Device.Holding(1024));
-                Ui.SetText(form, "txbAutoCalTime", "15");
-                Ui.Click(form, "btnSaveCalTime_Click");
+                Ui.Enter(form, "txbAutoCalTime", "15", "btnSaveCalTime_Click");
                 Assert.Equal(15f, Device.Holding(1044));
-                Ui.SetText(form, "txbManualZero", "0.25");
-                Ui.Click(form, "btntxbManualZero_Click");
+                Ui.Enter(form, "txbManualZero", "0.25", "btntxbManualZero_Click");
                 Assert.Equal(0.25f, Device.Holding(1042));
                 Ui.Click(form, "btnFactoryZero_Click");
                 Assert.Equal(1f, Device.Holding(1032));
@@ -49,11 +47,9 @@ namespace M104.Tests
 
                 Ui.Click(form, "btnAutoCal_Click");
                 Assert.Equal(1f, Device.Holding(1024));
-                Ui.SetText(form, "txbAutoCalTime", "20");
-                Ui.Click(form, "btnSaveCalTime_Click");
+                Ui.Enter(form, "txbAutoCalTime", "20", "btnSaveCalTime_Click");
                 Assert.Equal(20f, Device.Holding(1044));
-                Ui.SetText(form, "txbManualZero", "0.5");
-                Ui.Click(form, "btntxbManualZero_Click");
+                Ui.Enter(form, "txbManualZero", "0.5", "btntxbManualZero_Click");
                 Assert.Equal(0.5f, Device.Holding(1042));
                 Ui.Click(form, "btnFactoryZero_Click");
                 Assert.Equal(1f, Device.Holding(1032));
@@ -69,8 +65,7 @@ namespace M104.Tests
             {
                 form.Show();
                 Assert.Equal("-0.0042", Ui.Text(form, "txbPhaseTimeDiff"));
-                Ui.SetText(form, "txbManualZero", "0.125");
-                Ui.Click(form, "btntxbManualZero_Click");
+                Ui.Enter(form, "txbManualZero", "0.125", "btntxbManualZero_Click");
                 Assert.Equal(0.125f, Device.Holding(1042));
                 Assert.Equal("0.1250", Ui.Text(form, "txbZeroDisplay"));
 
