@@ -572,7 +572,7 @@ namespace M104.UIL
             }
             else
             {
-                fv = (float)cmbMassFlowUnit.SelectedIndex;
+                fv = MassFlowUnit[cmbMassFlowUnit.SelectedIndex];
                 if (ProgramInit.C300_F32_MassFlowUnit.wrFloatParam(SpMain.slaveAddress, fv, 3))
                 {
                     tsslOperateInfo.Text = ProgramInit.strLanguage("Mass Flow Unit Set Successfully", "质量流量单位设置成功");
@@ -599,7 +599,7 @@ namespace M104.UIL
             }
             else
             {
-                fv = (float)cmbVolumeFlowUnit.SelectedIndex;
+                fv = VoluFlowUnit[cmbVolumeFlowUnit.SelectedIndex];
                 if (ProgramInit.C300_F32_VolFlowUnit.wrFloatParam(SpMain.slaveAddress, fv, 3))
                 {
                     tsslOperateInfo.Text = ProgramInit.strLanguage("Volume Flow Unit Set Successfully", "体积流量单位设置成功");

@@ -149,10 +149,7 @@ public partial class CFCx0xConfigForm : Form
         }
         else
         {
-            // The combo index itself is sent as the float code, so the item order in the combo
-            // must match the device's unit codes. With nothing selected the index is -1 and -1 is
-            // written.
-            fv = cmbMassTotalUnit.SelectedIndex;
+            fv = MassUnit[cmbMassTotalUnit.SelectedIndex];
             // This handler has no try block, so an exception from the write skips
             // restartFreshRead.
             if (ProgramInit.C300_F32_MassTotalUnit.wrFloatParam(SpMain.slaveAddress, fv, 3))
@@ -182,9 +179,8 @@ public partial class CFCx0xConfigForm : Form
         }
         else
         {
-            // The index is sent as the code, so the combo item order must match the device order.
             // This handler has no try block.
-            fv = cmbVolumeTotalUnit.SelectedIndex;
+            fv = VoluUnit[cmbVolumeTotalUnit.SelectedIndex];
             if (ProgramInit.C300_F32_VolTotalUnit.wrFloatParam(SpMain.slaveAddress, fv, 3))
             {
                 tsslOperateInfo.Text = ProgramInit.strLanguage("Volume Total Unit Set Successfully", "体积总量单位设置成功");
@@ -424,8 +420,8 @@ public partial class CFCx0xConfigForm : Form
         }
         else
         {
-            // The temperature unit code is the combo index. It is cached in fCFCx00Param slot 4.
-            fv = cmbTempUnit.SelectedIndex;
+            // The device's temperature unit code is cached in fCFCx00Param slot 4.
+            fv = TempUnit[cmbTempUnit.SelectedIndex];
             if (ProgramInit.C300_F32_TempUnit.wrFloatParam(SpMain.slaveAddress, fv, 3))
             {
                 tsslOperateInfo.Text = ProgramInit.strLanguage("Temp. Unit Set Successfully", "温度单位设置成功");
@@ -451,8 +447,8 @@ public partial class CFCx0xConfigForm : Form
         }
         else
         {
-            // The density unit code is the combo index. It is cached in fCFCx00Param slot 5.
-            fv = cmbDensityUnit.SelectedIndex;
+            // The device's density unit code is cached in fCFCx00Param slot 5.
+            fv = DensityUnit[cmbDensityUnit.SelectedIndex];
             if (ProgramInit.C300_F32_DensityUnit.wrFloatParam(SpMain.slaveAddress, fv, 3))
             {
                 tsslOperateInfo.Text = ProgramInit.strLanguage("Density Unit Set Successfully", "密度单位设置成功");

@@ -377,7 +377,6 @@ namespace M104.UIL
                     {
                         tsslOperateInfo.Text = ProgramInit.strLanguage("Terminal 3 Freq. Config Max Output Set Successfully", "端口3频率匹配变量上限设置成功");
                         tsslOperateInfo.ForeColor = Color.ForestGreen;
-                        // Slot 81 is shared with btnT3FreqMax_Click.
                         DataInfo.fCFCx00Param[81] = fv;
                     }
                 }

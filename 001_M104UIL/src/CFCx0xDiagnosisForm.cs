@@ -432,6 +432,7 @@ namespace M104.UIL
                 //报警总记录数读取
                 ProgramInit.C300_F32_RDAlarmLogTotal.rdFloatParam(SpMain.slaveAddress, 3, out fv);
                 DataInfo.fCFCx00Param[127] = fv;
+                txbTotalRecord.Text = fv.ToString();
 
                 //记录号大于总记录数
                 if (fv < searchNumb)

@@ -51,7 +51,6 @@ namespace M104.UIL
             this.cboPort.Location = new System.Drawing.Point(110, 15);
             this.cboPort.Name = "cboPort";
             this.cboPort.Size = new System.Drawing.Size(140, 21);
-            this.cboPort.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.cboPort_KeyPress);
             // 
             // lblBaudrate
             // 

@@ -64,12 +64,6 @@ namespace M104.UIL
             ProgramInit.mainFreshFlag = true;
         }
 
-        private void cboPort_KeyPress(object sender, KeyPressEventArgs e)
-        {
-            // The port can only be chosen from the list.
-            e.Handled = true;
-        }
-
         private void T0x0ManuelCommForm_Load(object sender, EventArgs e)
         {
             this.Text = ProgramInit.strLanguage("Manual connection", "手动连接");

@@ -66,8 +66,8 @@ namespace M104.Tests
                 Ui.Enter(form, "txbFlowCalFactor", "1.01", "btnFlowCalFactor_Click");
                 Ui.Enter(form, "txbFlowCalOffset", "0.2", "btnFlowCalOffset_Click");
                 Assert.Equal(1f, Device.Holding(1038));
-                Assert.Equal(8f, Device.Holding(1600));
-                Assert.Equal(5f, Device.Holding(1604));
+                Assert.Equal(78f, Device.Holding(1600));
+                Assert.Equal(17f, Device.Holding(1604));
                 Assert.Equal(0.7f, Device.Holding(1040));
                 Assert.Equal(8000f, Device.Holding(1264));
                 Assert.Equal(16000f, Device.Holding(1262));
@@ -76,6 +76,11 @@ namespace M104.Tests
                 Ui.Click(form, "tmrFresh_Tick");
                 Assert.Equal("Reverse", Ui.Text(form, "cmbFlowDirection"));
                 Assert.Equal("0.7", Ui.Text(form, "txbLowFlowCutOff"));
+                using (CFCx0xConfigForm again = Ui.OpenQuiet<CFCx0xConfigForm>(0))
+                {
+                    Assert.Equal("t/h", Ui.Text(again, "cmbMassFlowUnit"));
+                    Assert.Equal("L/min", Ui.Text(again, "cmbVolumeFlowUnit"));
+                }
             });
         }
 
@@ -98,8 +103,8 @@ namespace M104.Tests
                 Ui.Enter(form, "txbVolumeTotalResetValue", "2000500", "btnVolumeTotalResetValue_Click");
                 Ui.Choose(form, "cmbTotalReset", 0);
                 Ui.Click(form, "btnTotalReset_Click");
-                Assert.Equal(2f, Device.Holding(1602));
-                Assert.Equal(1f, Device.Holding(1606));
+                Assert.Equal(62f, Device.Holding(1602));
+                Assert.Equal(41f, Device.Holding(1606));
                 Assert.Equal(2f, Device.Holding(1826));
                 Assert.Equal(3f, Device.Holding(1834));
                 Assert.Equal(345678f, Device.Holding(1828));
@@ -120,7 +125,7 @@ namespace M104.Tests
                 Assert.Equal("℃", Ui.Text(form, "cmbTempUnit"));
                 Ui.Choose(form, "cmbTempUnit", 1);
                 Ui.Click(form, "btnTETempUnit_Click");
-                Assert.Equal(1f, Device.Holding(1608));
+                Assert.Equal(33f, Device.Holding(1608));
 
                 Ui.Get<TabControl>(form, "tabcNormalParma").SelectedIndex = 3;
                 Assert.Equal("kg/m³", Ui.Text(form, "cmbDensityUnit"));
@@ -132,7 +137,7 @@ namespace M104.Tests
                 Ui.Choose(form, "cmbDenAutoCal", 1);
                 Ui.Enter(form, "txbDenCalRefValue", "999", "btnDenAutoCal_Click");
                 Ui.Click(form, "btnFactoryDen_Click");
-                Assert.Equal(4f, Device.Holding(1610));
+                Assert.Equal(95f, Device.Holding(1610));
                 Assert.Equal(1.03f, Device.Holding(1052));
                 Assert.Equal(0.4f, Device.Holding(1054));
                 Assert.Equal(999f, Device.Holding(1028));

@@ -76,6 +76,7 @@ namespace M104.Tests
 
                 Ui.Enter(form, "txbSearchNumb", "2", "btnAlarmHistoryRecord_Click");
                 Assert.Equal(new[] { "2024-1-15 10:30:0", "传感器故障" }, Lines(form, "ltbHistoryAlarmRecord"));
+                Assert.Equal("3", Ui.Text(form, "txbTotalRecord"));
 
                 Ui.Click(form, "btnStatusInfo_Click");
                 Assert.Equal(new[] { "SE101", "SE102" }, Lines(form, "ltbStatusInfo"));
