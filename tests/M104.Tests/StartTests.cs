@@ -35,7 +35,7 @@ namespace M104.Tests
         public void DisplayLanguageRebuildsTheMainWindowInChinese()
         {
             SpMain.isConnect = false;
-            string rebuilt = null;
+            string rebuilt = null, menu = null;
             MainForm main = new MainForm();
             main.Show();
             Timer close = new Timer { Interval = 200 };
@@ -47,6 +47,7 @@ namespace M104.Tests
                     {
                         close.Stop();
                         rebuilt = Ui.Get<TreeView>(form, "tvwDeviceInfo").Nodes[0].Nodes[0].Text;
+                        menu = Ui.Get<ToolStripMenuItem>(form, "TsmiComm").Text;
                         form.Close();
                         return;
                     }
@@ -69,9 +70,11 @@ namespace M104.Tests
             {
                 ProgramInit.language = "en";
                 ProgramInit.languageChange = false;
+                System.Threading.Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en");
             }
 
             Assert.Equal("设备状态：无设备连接", rebuilt);
+            Assert.Equal("通讯", menu);
             Assert.True(main.IsDisposed);
         }
 
