@@ -21,17 +21,7 @@ namespace M104.Tests
 
         private void Test(int tab, Action<CFCx0xConfigForm> job, params string[] lines)
         {
-            device.Connect("cfcx00.txt", lines);
-            Device.Activate(new CFCx0xPasswordForm());
-            CFCx0xConfigForm form = Ui.OpenQuiet<CFCx0xConfigForm>(tab);
-            try
-            {
-                job(form);
-            }
-            finally
-            {
-                form.Close();
-            }
+            device.OnConfigForm("cfcx00.txt", new CFCx0xPasswordForm(), tab, job, lines);
         }
 
         private static bool Shown(Form form, string group)

@@ -83,6 +83,25 @@ namespace M104.Tests
             Assert.True(ProgramInit.flagPWD);
         }
 
+        /// <summary>
+        /// Connects, activates the password and runs a job on a background-reading configuration
+        /// form opened quietly at a tab, closing the form afterwards.
+        /// </summary>
+        public void OnConfigForm<T>(string seed, Form passwordForm, int tab, Action<T> job, string[] lines) where T : Form, new()
+        {
+            Connect(seed, lines);
+            Activate(passwordForm);
+            T form = Ui.OpenQuiet<T>(tab);
+            try
+            {
+                job(form);
+            }
+            finally
+            {
+                form.Close();
+            }
+        }
+
         /// <summary>A holding register of the stand-in, read as a float.</summary>
         public static float Holding(short address)
         {

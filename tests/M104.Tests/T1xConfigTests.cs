@@ -19,17 +19,7 @@ namespace M104.Tests
 
         private void Test(int tab, Action<T1xConfigForm> job, params string[] lines)
         {
-            device.Connect("t1x.txt", lines);
-            Device.Activate(new T1xPasswordForm());
-            T1xConfigForm form = Ui.OpenQuiet<T1xConfigForm>(tab);
-            try
-            {
-                job(form);
-            }
-            finally
-            {
-                form.Close();
-            }
+            device.OnConfigForm("t1x.txt", new T1xPasswordForm(), tab, job, lines);
         }
 
         [Fact]
