@@ -381,7 +381,7 @@ namespace M104.UIL
 			else
 			{
 				// In this format the device value is the rate itself, for example 9600, so the
-				// port rate is not changed locally before the read-back.
+				// port rate is set to that value directly before the read-back.
 				float num = System.Convert.ToSingle(this.cmbMdb1Baudrate.Text);
 				// 1200 is refused in both formats: index 0 here matches the value 1200 in the
 				// other.
@@ -392,9 +392,10 @@ namespace M104.UIL
 				}
 				else
 				{
-					// Unlike the indexed branch, SpMain.spMain.BaudRate is not changed before this
-					// read-back, so the read runs at the current port rate.
+					// As in the indexed branch, SpMain.spMain.BaudRate is switched before this
+					// read-back, so the read runs at the new rate.
 					ProgramInit.CONFIG_F32_MODBUSBAUDRATE.wrFloatParamNoVerify(SpMain.slaveAddress, num);
+					SpMain.spMain.BaudRate = (int)num;
 					System.Threading.Thread.Sleep(500);
 					if (ProgramInit.CONFIG_F32_MODBUSBAUDRATE.rdFloatParam(SpMain.slaveAddress, 3, out this.fv))
 					{
@@ -740,10 +741,10 @@ namespace M104.UIL
 					// Filter, equation and CF16 writes are framed by a switch to the super
 					// password and a switch back to the user password; the parameter write sits
 					// between the two.
-					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
-					// A parse failure here happens after the super password write, and the catch
-					// below does not restore the user password.
+					// The value is parsed before the super password write, so a parse failure
+					// leaves the user password in place.
 					this.fv = System.Convert.ToSingle(this.txbFilterDuration.Text);
+					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
 					if (ProgramInit.CONFIG_F32_FILTERDURATION.wrFloatParam(SpMain.slaveAddress, this.fv, 3))
 					{
 						this.tsslOperateInfo.Text = ProgramInit.strLanguage("Filter Time Successfully", "滤波时间设置成功");
@@ -755,8 +756,8 @@ namespace M104.UIL
 						this.tsslOperateInfo.Text = ProgramInit.strLanguage("Filter Time Set Failed", "滤波时间设置失败");
 						this.tsslOperateInfo.ForeColor = System.Drawing.Color.OrangeRed;
 					}
-					// Runs only when the value parsed; if parsing throws after the super password
-					// was written, this restore is skipped.
+					// Runs only when the value parsed, which is also the only case in which the
+					// super password was written.
 					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.userPassword);
 				}
 				catch
@@ -779,10 +780,10 @@ namespace M104.UIL
 			{
 				try
 				{
-					// Same super password framing as the filter time write; a parse failure skips
-					// the restore below.
-					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
+					// Same super password framing as the filter time write; the value is parsed
+					// first, so a parse failure writes no password.
 					this.fv = System.Convert.ToSingle(this.txbFilterCutoffFreq.Text);
+					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
 					if (ProgramInit.CONFIG_F32_LP56FC.wrFloatParam(SpMain.slaveAddress, this.fv, 3))
 					{
 						this.tsslOperateInfo.Text = ProgramInit.strLanguage("Filter Frequency Set Successfully", "滤波频率设置成功");
@@ -818,8 +819,8 @@ namespace M104.UIL
 				{
 					// Same super password framing; Convert.ToUInt32 also throws on negative or
 					// oversized text, which the catch reports as non-numeric.
-					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
 					this.uv = System.Convert.ToUInt32(this.txbEquation.Text);
+					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
 					if (ProgramInit.CONFIG_U32_EQUATION.wrUIntParam(SpMain.slaveAddress, this.uv, 3))
 					{
 						this.tsslOperateInfo.Text = ProgramInit.strLanguage("Equation Set Successfully", "补偿公式设置成功");
@@ -855,8 +856,8 @@ namespace M104.UIL
 				try
 				{
 					// Same super password framing as the other protected writes.
-					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
 					this.fv = System.Convert.ToSingle(this.txbCF16.Text);
+					ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
 					if (ProgramInit.CONFIG_F32_CF16.wrFloatParam(SpMain.slaveAddress, this.fv, 3))
 					{
 						this.tsslOperateInfo.Text = ProgramInit.strLanguage("CF16 parameter Set Successfully", "CF16参数设置成功");
