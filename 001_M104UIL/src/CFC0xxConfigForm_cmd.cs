@@ -243,8 +243,7 @@ namespace M104.UIL
                         if (bFormClose) { return; }
                         // The super password is written before the calibration block is read, and
                         // the user password is put back at the end of this case. Every early
-                        // return in between skips that restore, so the device stays unlocked with
-                        // the super password.
+                        // return in between puts the user password back before returning.
                         ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
                         // 38 floats are read. The first 30 go to slots 0x73 to 0x90 (115 to 144).
                         // After the loop index is 30, so fBuff[30..37] go to slots 0x91 to 0x98
@@ -265,17 +264,16 @@ namespace M104.UIL
                             DataInfo.fCFC0xxConfigParam[0x97] = fBuff[index++];
                             DataInfo.fCFC0xxConfigParam[0x98] = fBuff[index++];
                         }
-                        if (bFormClose) { return; }
+                        if (bFormClose) { ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.userPassword); return; }
                         if (ProgramInit.CONFIG_F32_LP56FC.rdFloatParamOnce(SpMain.slaveAddress, 3, out fv))
                             {
                                 DataInfo.fCFC0xxConfigParam[86] = fv;
                             }
-                        if (bFormClose) { return; }
+                        if (bFormClose) { ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.userPassword); return; }
                         if (ProgramInit.CONFIG_U32_EQUATION.rdUIntParamOnce(SpMain.slaveAddress, 3, out uv))
                         {
                             DataInfo.uCFC0xxConfigParam[7] = uv;
                         }
-                        if (bFormClose) { return; }
                         ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.userPassword);
                     }
                     break;
