@@ -118,6 +118,7 @@ namespace M104.UIL
                     // The old password is first written as an unlock, then the user-password
                     // register is read back; a nonzero value there counts as a valid old password.
                     val_b[0] = ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, val_old);
+                    Thread.Sleep(500);
                     val_b[1] = ProgramInit.CONFIG_U32_SETUSERPASSWORD.rdUIntParam(SpMain.slaveAddress, 3, out val_f);
                     if ((val_b[0]) && (val_b[1]) && val_f != 0)
                     {
