@@ -105,11 +105,16 @@ namespace M104.UIL
 
                 tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Connected successfully", "设备已连接");
                 tsslDeviceStatusInfo.ForeColor = Color.ForestGreen;
+                btnSaveCalTime.Enabled = true;
+                btnAutoCal.Enabled = true;
+                btnFactoryZero.Enabled = true;
+                btntxbManualZero.Enabled = true;
+                ckbAutoFresh.Enabled = true;
             }
             else
             {
-                // When disconnected, the buttons and the checkbox are disabled. In this form only
-                // a finished auto calibration sets them back to true.
+                // When disconnected, the buttons and the checkbox are disabled. A refresh that
+                // finds the device connected again sets them back to true.
                 txbAutoCalTime.Text = "";
                 txbZeroDisplay.Text = "";
                 txbPhaseTimeDiff.Text = "";
