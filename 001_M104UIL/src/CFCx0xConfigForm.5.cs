@@ -516,7 +516,7 @@ public partial class CFCx0xConfigForm : Form
                 {
                     tsslOperateInfo.Text = ProgramInit.strLanguage("Density Cal. Offset Set Successfully", "密度校准偏移量设置成功");
                     tsslOperateInfo.ForeColor = Color.ForestGreen;
-                    DataInfo.fCFC0xxConfigParam[term4_Modbus_y] = fv;
+                    DataInfo.fCFC0xxConfigParam[15] = fv;
                 }
                 else
                 {
