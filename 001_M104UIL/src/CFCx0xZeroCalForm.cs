@@ -16,9 +16,21 @@ namespace M104.UIL
     public partial class CFCx0xZeroCalForm : Form
     {
 
+        //自动校准进行中
+        private bool isAutoCalRunning = false;
+
         public CFCx0xZeroCalForm()
         {
             InitializeComponent();
+
+            //自动校准期间不允许关闭窗口
+            this.FormClosing += (s, ev) =>
+            {
+                if (isAutoCalRunning && ev.CloseReason == CloseReason.UserClosing)
+                {
+                    ev.Cancel = true;
+                }
+            };
         }
 
         /// <summary>
@@ -199,6 +211,7 @@ namespace M104.UIL
                 btntxbManualZero.Enabled = false;
                 btnFactoryZero.Enabled = false;
                 ckbAutoFresh.Enabled = false;
+                isAutoCalRunning = true;
                 // Repaints the cleared boxes and disabled buttons before the blocking write and
                 // wait loop, which hold the UI thread.
                 Application.DoEvents();
@@ -243,6 +256,7 @@ namespace M104.UIL
                     tsslDeviceStatusInfo.ForeColor = Color.OrangeRed;
                 }
 
+                isAutoCalRunning = false;
                 tmrFresh.Enabled = bi;
 
                 //界面处理
