@@ -692,7 +692,7 @@ namespace M104.UIL
                     uv = (uint)fBuff[1];
                     if (uv < ProgramInit.strCFC0xxMassTotalUnit.Length)
                     {
-                        lblMassTotalUnit.Text = ProgramInit.strCFC0xxMassTotalUnit[uv];
+                        lblMassTotalUnit.Text = lblOPTotalMassUnit.Text = ProgramInit.strCFC0xxMassTotalUnit[uv];
                     }
 
                     uv = (uint)fBuff[2];
@@ -704,7 +704,7 @@ namespace M104.UIL
                     uv = (uint)fBuff[3];
                     if (uv < ProgramInit.strCFC0xxVolumeTotalUnit.Length)
                     {
-                        lblVolumeTotalUnit.Text = ProgramInit.strCFC0xxVolumeTotalUnit[uv];
+                        lblVolumeTotalUnit.Text = lblOPTotalVolumeUnit.Text = ProgramInit.strCFC0xxVolumeTotalUnit[uv];
                     }
 
                     uv = (uint)fBuff[4];
