@@ -591,22 +591,22 @@ namespace M104.UIL
 
                         // The unit shown next to each output's limits is copied from the matching
                         // unit combo box. That combo box is first set from the cached unit index
-                        // so that its Text reflects the device value. This assignment skips the
-                        // range check used on the flow page.
+                        // so that its Text reflects the device value. An out-of-range index leaves
+                        // that combo box on its previous selection.
                         switch ((int)DataInfo.fCFC0xxConfigParam[47])
                         {
                             case 0:
-                                cmbMassFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[0];
+                                setComboIndex(cmbMassFlowUnit, (int)DataInfo.fCFCx00Param[0]);
                                 txbFreqVarUnit.Text = cmbMassFlowUnit.Text;
                                 break;
 
                             case 1:
-                                cmbVolumeFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[2];
+                                setComboIndex(cmbVolumeFlowUnit, (int)DataInfo.fCFCx00Param[2]);
                                 txbFreqVarUnit.Text = cmbVolumeFlowUnit.Text;
                                 break;
 
                             default:
-                                cmbMassFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[0];
+                                setComboIndex(cmbMassFlowUnit, (int)DataInfo.fCFCx00Param[0]);
                                 txbFreqVarUnit.Text = cmbMassFlowUnit.Text;
                                 break;
                         }
@@ -616,17 +616,17 @@ namespace M104.UIL
                         switch ((int)DataInfo.fCFC0xxConfigParam[40])
                         {
                             case 0:
-                                cmbMassFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[0];
+                                setComboIndex(cmbMassFlowUnit, (int)DataInfo.fCFCx00Param[0]);
                                 txbCurr1VarUnit.Text = cmbMassFlowUnit.Text;
                                 break;
 
                             case 1:
-                                cmbVolumeFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[2];
+                                setComboIndex(cmbVolumeFlowUnit, (int)DataInfo.fCFCx00Param[2]);
                                 txbCurr1VarUnit.Text = cmbVolumeFlowUnit.Text;
                                 break;
 
                             case 2:
-                                cmbDensityUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[5];
+                                setComboIndex(cmbDensityUnit, (int)DataInfo.fCFCx00Param[5]);
                                 // Setting cmbDensityUnit here also changes the selection on the
                                 // density page's combo box, because the same control is reused for
                                 // the unit text.
@@ -634,12 +634,12 @@ namespace M104.UIL
                                 break;
 
                             case 3:
-                                cmbTempUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[4];
+                                setComboIndex(cmbTempUnit, (int)DataInfo.fCFCx00Param[4]);
                                 txbCurr1VarUnit.Text = cmbTempUnit.Text;
                                 break;
 
                             default:
-                                cmbVolumeFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[2];
+                                setComboIndex(cmbVolumeFlowUnit, (int)DataInfo.fCFCx00Param[2]);
                                 txbCurr1VarUnit.Text = cmbMassFlowUnit.Text;
                                 break;
                         }
@@ -650,22 +650,22 @@ namespace M104.UIL
                         switch ((int)DataInfo.fCFC0xxConfigParam[215])
                         {
                             case 0:
-                                cmbMassFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[0];
+                                setComboIndex(cmbMassFlowUnit, (int)DataInfo.fCFCx00Param[0]);
                                 txbCurr2VarUnit.Text = cmbMassFlowUnit.Text;
                                 break;
 
                             case 1:
-                                cmbVolumeFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[2];
+                                setComboIndex(cmbVolumeFlowUnit, (int)DataInfo.fCFCx00Param[2]);
                                 txbCurr2VarUnit.Text = cmbVolumeFlowUnit.Text;
                                 break;
 
                             case 2:
-                                cmbDensityUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[5];
+                                setComboIndex(cmbDensityUnit, (int)DataInfo.fCFCx00Param[5]);
                                 txbCurr2VarUnit.Text = cmbDensityUnit.Text;
                                 break;
 
                             case 3:
-                                cmbTempUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[4];
+                                setComboIndex(cmbTempUnit, (int)DataInfo.fCFCx00Param[4]);
                                 txbCurr2VarUnit.Text = cmbTempUnit.Text;
                                 break;
 
@@ -678,7 +678,7 @@ namespace M104.UIL
                                 break;
 
                             default:
-                                cmbMassFlowUnit.SelectedIndex = (int)DataInfo.fCFCx00Param[0];
+                                setComboIndex(cmbMassFlowUnit, (int)DataInfo.fCFCx00Param[0]);
                                 txbCurr2VarUnit.Text = cmbMassFlowUnit.Text;
                                 break;
                         }
@@ -1162,6 +1162,14 @@ namespace M104.UIL
                     // Unlike the other cases, this page has one break after both branches instead
                     // of one inside each.
                     break;
+            }
+        }
+
+        private static void setComboIndex(ComboBox cmb, int index)
+        {
+            if (index >= -1 && index < cmb.Items.Count)
+            {
+                cmb.SelectedIndex = index;
             }
         }
     }
