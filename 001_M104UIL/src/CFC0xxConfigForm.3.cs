@@ -121,14 +121,14 @@ namespace M104.UIL
             }
             try
             {
-                // Writes the super password before a range write and the user password after it
-                // (line 124). The range write goes between these two, so the device is back at
-                // user level once it finishes.
-                ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
-
-                // Parsed after the super password is written, so a non-numeric entry skips both
-                // the max/nominal write and the user password restore.
+                // Writes the super password before a range write and the user password after it.
+                // The range write goes between these two, so the device is back at user level once
+                // it finishes.
+                // Parsed before the super password is written, so a non-numeric entry writes no
+                // password at all.
                 fv = System.Convert.ToSingle(txbNormalFlow.Text);
+
+                ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
 
                 if (ProgramInit.CONFIG_F32_NOMINALFLOW.wrFloatParam(SpMain.slaveAddress, fv, 3))
                 {
@@ -169,9 +169,9 @@ namespace M104.UIL
             {
                 // Same super/user password bracket as the nominal flow write. The max flow write
                 // must stay between the two password writes.
-                ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
-
                 fv = System.Convert.ToSingle(txbMaxFlow.Text);
+
+                ProgramInit.CONFIG_U32_PASSWORD.wrUIntParamNoVerify(SpMain.slaveAddress, ProgramInit.uiSuperPWD);
 
                 if (ProgramInit.CONFIG_F32_MAXFLOW.wrFloatParam(SpMain.slaveAddress, fv, 3))
                 {
