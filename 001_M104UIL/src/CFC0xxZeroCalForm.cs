@@ -37,10 +37,21 @@ namespace M104.UIL
         private Label lblManualZeroUnit;
         private Button btnEsc;
 
+        //自动校准进行中
+        private bool isAutoCalRunning = false;
 
         public CFC0xxZeroCalForm()
         {
             InitializeComponent();
+
+            //自动校准期间不允许关闭窗口
+            this.FormClosing += (s, ev) =>
+            {
+                if (isAutoCalRunning && ev.CloseReason == CloseReason.UserClosing)
+                {
+                    ev.Cancel = true;
+                }
+            };
         }
 
         /// <summary>
@@ -212,6 +223,7 @@ namespace M104.UIL
                 btntxbManualZero.Enabled = false;
                 btnFactoryZero.Enabled = false;
                 ckbAutoFresh.Enabled = false;
+                isAutoCalRunning = true;
                 // Lets the cleared fields and disabled buttons repaint before the blocking write
                 // and wait start.
                 Application.DoEvents();
@@ -253,6 +265,7 @@ namespace M104.UIL
                     tsslDeviceStatusInfo.ForeColor = Color.OrangeRed;
                 }
 
+                isAutoCalRunning = false;
                 tmrFresh.Enabled = bFreshState;
 
                 btnAutoCal.Enabled = true;

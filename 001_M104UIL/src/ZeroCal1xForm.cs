@@ -19,6 +19,9 @@ namespace M104.UIL
     /// </summary>
     public partial class T1xZeroCalForm : Form
     {
+        //自动校准进行中
+        private bool isAutoCalRunning = false;
+
         /// <summary>
         /// 默认构造函数
         /// </summary>
@@ -26,6 +29,15 @@ namespace M104.UIL
         {
             //初始化控件界面
             InitializeComponent();
+
+            //自动校准期间不允许关闭窗口
+            this.FormClosing += (s, ev) =>
+            {
+                if (isAutoCalRunning && ev.CloseReason == CloseReason.UserClosing)
+                {
+                    ev.Cancel = true;
+                }
+            };
         }
 
 
@@ -234,6 +246,7 @@ namespace M104.UIL
                 btntxbManualZero.Enabled = false;
                 ckbAutoFresh.Enabled = false;
                 tspbAutoCal.Visible = true;
+                isAutoCalRunning = true;
                 Application.DoEvents();
 
                 //重新定义进度条最大刻度
@@ -265,6 +278,7 @@ namespace M104.UIL
                 tsslDeviceStatusInfo.ForeColor = Color.OrangeRed;
             }
 
+            isAutoCalRunning = false;
             // The timer is re-enabled here even if auto refresh is unchecked. The restartFreshRead
             // call below only covers the checked case.
             tmrFresh.Enabled = true;
