@@ -101,6 +101,11 @@ namespace M104.UIL
 
                 tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Connected successfully", "设备已连接");
                 tsslDeviceStatusInfo.ForeColor = Color.ForestGreen;
+                btnSaveCalTime.Enabled = true;
+                btnAutoCal.Enabled = true;
+                btnFactoryZero.Enabled = true;
+                btntxbManualZero.Enabled = true;
+                ckbAutoFresh.Enabled = true;
             }
             else //未连接
             {

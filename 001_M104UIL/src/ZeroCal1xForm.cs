@@ -94,6 +94,9 @@ namespace M104.UIL
                     DataInfo.fCFC0xxRealParam[14] = floatValue;
                     txbPhaseTimeDiff.Text = floatValue.ToString("F4");
                 }
+                btnAutoCal.Enabled = true;
+                btntxbManualZero.Enabled = true;
+                ckbAutoFresh.Enabled = true;
             }
             //如果DLL没连接，就把相应控件显示为空
             else
