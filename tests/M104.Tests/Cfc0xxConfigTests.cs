@@ -70,7 +70,9 @@ namespace M104.Tests
                 Assert.Equal(15000f, Device.Holding(1262));
                 Assert.Equal(1.05f, Device.Holding(1048));
                 Assert.Equal(0.1f, Device.Holding(1050));
-                // The super password the range writes use is replaced by the user's again.
+                // The super password the range writes use is replaced by the user's again, and a
+                // non-numeric range entry writes no password.
+                Ui.Enter(form, "txbMaxFlow", "abc", "btnFLMaxFlow_Click");
                 Assert.Equal(1234u, Device.HoldingUInt(1134));
 
                 Refresh(form);
@@ -225,6 +227,10 @@ namespace M104.Tests
                 Assert.Equal(3u, Device.HoldingUInt(1372));
                 Assert.Equal(0.25f, Device.Holding(1296));
                 Assert.Equal(1f, Device.Holding(1036));
+                // A non-numeric protected entry leaves the device on the user's password.
+                Ui.Enter(form, "txbFilterDuration", "abc", "btnFilterDuration_Click");
+                Assert.Equal("Non numeric", ProgramInit.messageText);
+                Assert.Equal(1234u, Device.HoldingUInt(1134));
             }
         }
 

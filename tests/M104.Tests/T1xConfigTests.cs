@@ -181,6 +181,12 @@ namespace M104.Tests
         }
 
         [Fact]
+        public void TerminalTabWithAUnitCodeOutsideTheList()
+        {
+            Test(5, form => Assert.Equal("900", Ui.Text(form, "txbFreqVarMax")), "holding 1600 float 99");
+        }
+
+        [Fact]
         public void SensorTab()
         {
             Test(6, form =>

@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using M104.UIL;
 using Xunit;
 
@@ -11,6 +12,19 @@ namespace M104.Tests
         public ZeroCalTests(Device device)
         {
             this.device = device;
+        }
+
+        /// <summary>The link drops and the user connects again while the form stays open.</summary>
+        private static void Reconnect(Form form)
+        {
+            SpMain.isConnect = false;
+            Ui.Click(form, "tmrFresh_Tick");
+            Assert.False(Ui.Get<Button>(form, "btnAutoCal").Enabled);
+            Assert.True(SpMain.openPort());
+            Assert.True(SpMain.connectDevice(1));
+            Ui.Click(form, "tmrFresh_Tick");
+            Assert.True(Ui.Get<Button>(form, "btnAutoCal").Enabled);
+            Assert.True(Ui.Get<CheckBox>(form, "ckbAutoFresh").Enabled);
         }
 
         [Fact]
@@ -32,6 +46,7 @@ namespace M104.Tests
                 Assert.Equal(0.25f, Device.Holding(1042));
                 Ui.Click(form, "btnFactoryZero_Click");
                 Assert.Equal(1f, Device.Holding(1032));
+                Reconnect(form);
             }
         }
 
@@ -53,6 +68,7 @@ namespace M104.Tests
                 Assert.Equal(0.5f, Device.Holding(1042));
                 Ui.Click(form, "btnFactoryZero_Click");
                 Assert.Equal(1f, Device.Holding(1032));
+                Reconnect(form);
             }
         }
 
@@ -72,6 +88,7 @@ namespace M104.Tests
                 // The auto zero waits its fixed 30 s.
                 Ui.Click(form, "btnAutoCal_Click");
                 Assert.Equal(0f, Device.Holding(1024));
+                Reconnect(form);
             }
         }
     }
