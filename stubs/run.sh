@@ -15,5 +15,5 @@ sleep 1
 mono "$root/stubs/ModbusSlave/bin/Debug/net48/ModbusSlave.exe" /dev/ttyUSB1 "$seed" &
 slave=$!
 trap 'kill $slave $socat' EXIT
-cd "$root/001_M104UIL/bin/Debug/net48"
+cd "$root/M104.UIL/bin/Debug/net48"
 mono M104.exe
