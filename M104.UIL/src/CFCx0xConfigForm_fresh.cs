@@ -218,7 +218,7 @@ namespace M104.UIL
                         //密度标定因子
                         txbDensityCalFactor.Text = DataInfo.fCFC0xxConfigParam[14].ToString();
                         //密度标定偏置
-                        txbDensityCalOffset.Text = DataInfo.fCFC0xxConfigParam[term4_Modbus_y].ToString();
+                        txbDensityCalOffset.Text = DataInfo.fCFC0xxConfigParam[15].ToString();
                         //密度标定值
                         txbDenCalRefValue.Text = DataInfo.fCFC0xxConfigParam[3].ToString();
                         //密度标定值
@@ -281,7 +281,7 @@ namespace M104.UIL
                             //体积浓度
                             txbVolumeConc.Text = DataInfo.fCFC0xxRealParam[12].ToString();
                             //双组份10点插值浓度计算的标定点
-                            uint m86 = ((uint)(DataInfo.fCFCx00Param[term4_Modbus_y]));
+                            uint m86 = ((uint)(DataInfo.fCFCx00Param[15]));
                             // The point-count combo covers raw values 0 to 5. Larger values are
                             // reported in the status line and do not change the combo.
                             if (m86 > 5)
@@ -1997,7 +1997,7 @@ namespace M104.UIL
                         //驱动幅度
                         txbDriverAmp.Text = DataInfo.fCFC0xxRealParam[16].ToString("f1");
                         //振动频率
-                        txbDriverFreq.Text = DataInfo.fCFC0xxRealParam[term4_Modbus_y].ToString("f3");
+                        txbDriverFreq.Text = DataInfo.fCFC0xxRealParam[15].ToString("f3");
                         //扰动电压校准增益因子
                         txbFlowGainFactor.Text = DataInfo.fCFC0xxConfigParam[115].ToString();
                         //基准扰动电压校准测量时温度
@@ -2073,7 +2073,7 @@ namespace M104.UIL
                         // D10 pads to ten digits before the leading part is cut off by the given
                         // length. That length must not exceed the padded string, or Substring
                         // throws.
-                        bc0 = DataInfo.uCFC0xxConfigParam[4].ToString("D10").Substring(0, switchInput);
+                        bc0 = DataInfo.uCFC0xxConfigParam[4].ToString("D10").Substring(0, 10);
                         //传感器证书号
                         txbSensorLicence.Text = bc0;
                         //变送器型号
@@ -2097,7 +2097,7 @@ namespace M104.UIL
                                 break;
                         }
 
-                        bc0 = DataInfo.uCFC0xxConfigParam[3].ToString("D10").Substring(0, switchInput);
+                        bc0 = DataInfo.uCFC0xxConfigParam[3].ToString("D10").Substring(0, 10);
                         //变送器证书号
                         txbTransmitterLicence.Text = bc0;
                         //硬件版本

@@ -31,13 +31,13 @@ namespace M104.UIL
                 DALFactory.DataInfo.fCFC0xxConfigParam[8] = fBuff[i++];
                 DALFactory.DataInfo.fCFC0xxConfigParam[9] = fBuff[i++];
 
-                DALFactory.DataInfo.fCFC0xxConfigParam[switchInput] = fBuff[i++];
+                DALFactory.DataInfo.fCFC0xxConfigParam[10] = fBuff[i++];
                 DALFactory.DataInfo.fCFC0xxConfigParam[11] = fBuff[i++];
                 DALFactory.DataInfo.fCFC0xxConfigParam[12] = fBuff[i++];
                 DALFactory.DataInfo.fCFC0xxConfigParam[13] = fBuff[i++];
                 DALFactory.DataInfo.fCFC0xxConfigParam[14] = fBuff[i++];
 
-                DALFactory.DataInfo.fCFC0xxConfigParam[term4_Modbus_y] = fBuff[i++];
+                DALFactory.DataInfo.fCFC0xxConfigParam[15] = fBuff[i++];
             }
             if (bFormClose) { return; }
 
@@ -91,7 +91,7 @@ namespace M104.UIL
             if (ProgramInit.C300_F32_TwoComponPointNum.rdMultiFloatParamOnce(SpMain.slaveAddress, 3, 16, out fBuff))
             {
                 int i = 0;
-                DALFactory.DataInfo.fCFCx00Param[term4_Modbus_y] = fBuff[i++];
+                DALFactory.DataInfo.fCFCx00Param[15] = fBuff[i++];
                 DALFactory.DataInfo.fCFCx00Param[16] = fBuff[i++];
                 DALFactory.DataInfo.fCFCx00Param[17] = fBuff[i++];
                 DALFactory.DataInfo.fCFCx00Param[18] = fBuff[i++];
@@ -112,7 +112,7 @@ namespace M104.UIL
 
             // All the board-dependent reads below depend on this block. If it fails, none of them
             // run during this pass.
-            if (ProgramInit.C300_F32_IO1BoardType.rdMultiFloatParamOnce(SpMain.slaveAddress, 3, switchInput, out fBuff))
+            if (ProgramInit.C300_F32_IO1BoardType.rdMultiFloatParamOnce(SpMain.slaveAddress, 3, 10, out fBuff))
             {
                 int i = 0;
                 DALFactory.DataInfo.fCFCx00Param[31] = fBuff[i++];
@@ -373,7 +373,7 @@ namespace M104.UIL
 
                 DALFactory.DataInfo.fCFC0xxRealParam[13] = fBuff[i++];
                 DALFactory.DataInfo.fCFC0xxRealParam[14] = fBuff[i++];
-                DALFactory.DataInfo.fCFC0xxRealParam[term4_Modbus_y] = fBuff[i++];
+                DALFactory.DataInfo.fCFC0xxRealParam[15] = fBuff[i++];
 
                 DALFactory.DataInfo.fCFC0xxRealParam[16] = fBuff[i++];
                 DALFactory.DataInfo.fCFC0xxRealParam[17] = fBuff[i++];

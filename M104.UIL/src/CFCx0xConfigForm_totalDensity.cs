@@ -657,7 +657,7 @@ public partial class CFCx0xConfigForm : Form
             {
                 tsslOperateInfo.Text = ProgramInit.strLanguage("Two Component Point Number Set Successfully", "双组份点数设置成功");
                 tsslOperateInfo.ForeColor = Color.ForestGreen;
-                DataInfo.fCFCx00Param[term4_Modbus_y] = fv;
+                DataInfo.fCFCx00Param[15] = fv;
 
             }
             else
