@@ -13,7 +13,7 @@ namespace M104.UIL
         /// </summary>
         private void tabPageFresh()
         {
-            int mm = 0;
+            int index = 0;
             byte[] Receive = new byte[260];
             byte[] tempReceiveBuffer = new byte[4];
             // Any index without a case below falls through to default and changes nothing.
@@ -39,18 +39,18 @@ namespace M104.UIL
                             cmbFlowDirection.SelectedIndex = 1;
                         }
                         //质量流量单位
-                        mm = ProgramInit.indexTable(MassFlowUnit, ((uint)(DataInfo.fCFCx00Param[0])));
+                        index = ProgramInit.indexTable(MassFlowUnit, ((uint)(DataInfo.fCFCx00Param[0])));
                         // A negative result means the raw code is not in the MassFlowUnit table.
                         // The combo then keeps whatever it showed before and no error is reported.
-                        if (mm >= 0)
+                        if (index >= 0)
                         {
-                            cmbMassFlowUnit.SelectedIndex = (int)mm;
+                            cmbMassFlowUnit.SelectedIndex = index;
                         }
                         //体积流量单位
-                        mm = ProgramInit.indexTable(VoluFlowUnit, ((uint)(DataInfo.fCFCx00Param[2])));
-                        if (mm >= 0)
+                        index = ProgramInit.indexTable(VoluFlowUnit, ((uint)(DataInfo.fCFCx00Param[2])));
+                        if (index >= 0)
                         {
-                            cmbVolumeFlowUnit.SelectedIndex = (int)mm;
+                            cmbVolumeFlowUnit.SelectedIndex = index;
                         }
                         //小流量切除值
                         txbLowFlowCutOff.Text = DataInfo.fCFC0xxConfigParam[8].ToString();
@@ -100,22 +100,22 @@ namespace M104.UIL
                         tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.ForestGreen;
 
                         //质量累计单位
-                        mm = ProgramInit.indexTable(MassUnit, ((uint)(DataInfo.fCFCx00Param[1])));
-                        if (mm >= 0)
+                        index = ProgramInit.indexTable(MassUnit, ((uint)(DataInfo.fCFCx00Param[1])));
+                        if (index >= 0)
                         {
-                            cmbMassTotalUnit.SelectedIndex = (int)mm;
+                            cmbMassTotalUnit.SelectedIndex = index;
                         }
                         //体积累计单位
-                        mm = ProgramInit.indexTable(VoluUnit, ((uint)(DataInfo.fCFCx00Param[3])));
-                        if (mm >= 0)
+                        index = ProgramInit.indexTable(VoluUnit, ((uint)(DataInfo.fCFCx00Param[3])));
+                        if (index >= 0)
                         {
-                            cmbVolumeTotalUnit.SelectedIndex = (int)mm;
+                            cmbVolumeTotalUnit.SelectedIndex = index;
                         }
                         //质量累计变化方向
-                        mm = ProgramInit.indexTable(TotalDirection, ((uint)(DataInfo.fCFCx00Param[113])));
-                        if (mm >= 0)
+                        index = ProgramInit.indexTable(TotalDirection, ((uint)(DataInfo.fCFCx00Param[113])));
+                        if (index >= 0)
                         {
-                            cmbMassTotalDirection.SelectedIndex = (int)mm;
+                            cmbMassTotalDirection.SelectedIndex = index;
                         }
                         //质量累计预置量
                         Double m;
@@ -127,10 +127,10 @@ namespace M104.UIL
                         m = m * 1000000.0 + (Double)(DataInfo.fCFCx00Param[114]);
                         txbMassTotalResetValue.Text = m.ToString();
                         //体积累计变化方向
-                        mm = ProgramInit.indexTable(TotalDirection, ((uint)(DataInfo.fCFCx00Param[117])));
-                        if (mm >= 0)
+                        index = ProgramInit.indexTable(TotalDirection, ((uint)(DataInfo.fCFCx00Param[117])));
+                        if (index >= 0)
                         {
-                            cmbVolumeTotalDirection.SelectedIndex = (int)mm;
+                            cmbVolumeTotalDirection.SelectedIndex = index;
                         }
                         //体积累积预置量
                         Double v;
@@ -182,10 +182,10 @@ namespace M104.UIL
                         tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Connected successfully", "设备已连接");
                         tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.ForestGreen;
                         //温度单位
-                        mm = ProgramInit.indexTable(TempUnit, ((uint)(DataInfo.fCFCx00Param[4])));
-                        if (mm >= 0)
+                        index = ProgramInit.indexTable(TempUnit, ((uint)(DataInfo.fCFCx00Param[4])));
+                        if (index >= 0)
                         {
-                            cmbTempUnit.SelectedIndex = (int)mm;
+                            cmbTempUnit.SelectedIndex = index;
                         }
                         //流体温度
                         txbFluidTemp.Text = DataInfo.fCFC0xxRealParam[2].ToString("f1");
@@ -208,10 +208,10 @@ namespace M104.UIL
                         tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Connected successfully", "设备已连接");
                         tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.ForestGreen;
                         //密度单位
-                        mm = ProgramInit.indexTable(DensityUnit, ((uint)(DataInfo.fCFCx00Param[5])));
-                        if (mm >= 0)
+                        index = ProgramInit.indexTable(DensityUnit, ((uint)(DataInfo.fCFCx00Param[5])));
+                        if (index >= 0)
                         {
-                            cmbDensityUnit.SelectedIndex = (int)mm;
+                            cmbDensityUnit.SelectedIndex = index;
                         }
                         //流体密度
                         txbFluidDensity.Text = DataInfo.fCFC0xxRealParam[1].ToString("f1");
@@ -226,18 +226,18 @@ namespace M104.UIL
                         //密度标定值
                         txbDenCalRefValue2.Text = DataInfo.fCFC0xxConfigParam[112].ToString();
                         //自动标定
-                        uint m8 = ((uint)(DataInfo.fCFC0xxConfigParam[2]));
+                        uint autoCal = ((uint)(DataInfo.fCFC0xxConfigParam[2]));
                         // Only raw values 0 to 2 map onto the auto-calibration combo. Anything
                         // higher leaves the previous selection and reports an error in the status
                         // line.
-                        if (m8 > 2)
+                        if (autoCal > 2)
                         {
                             tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Density Cal. Over Range", "频率输出索引超范");
                             tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                         }
                         else
                         {
-                            cmbDenAutoCal.SelectedIndex = (int)m8;
+                            cmbDenAutoCal.SelectedIndex = (int)autoCal;
                         }
                     }
                     else
@@ -281,17 +281,17 @@ namespace M104.UIL
                             //体积浓度
                             txbVolumeConc.Text = DataInfo.fCFC0xxRealParam[12].ToString();
                             //双组份10点插值浓度计算的标定点
-                            uint m86 = ((uint)(DataInfo.fCFCx00Param[15]));
+                            uint pointNumb = ((uint)(DataInfo.fCFCx00Param[15]));
                             // The point-count combo covers raw values 0 to 5. Larger values are
                             // reported in the status line and do not change the combo.
-                            if (m86 > 5)
+                            if (pointNumb > 5)
                             {
                                 tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Two Component Point Numbers Over Range", "双组份点数超范");
                                 tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                             }
                             else
                             {
-                                cmbTwoCompoPointNumb.SelectedIndex = (int)m86;
+                                cmbTwoCompoPointNumb.SelectedIndex = (int)pointNumb;
                             }
                             //双组分温度参数1
                             txbTwoCompoP1Temp.Text = DataInfo.fCFCx00Param[16].ToString();
@@ -407,21 +407,21 @@ namespace M104.UIL
                         tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Connected successfully", "设备已连接");
                         tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.ForestGreen;
                         //终端1端口类型
-                        uint m81 = ((uint)(DataInfo.fCFCx00Param[31]));
+                        uint term12Value = ((uint)(DataInfo.fCFCx00Param[31]));
                         // The board-type code doubles as the combo index, so it must be below the
                         // item count. The switch below still runs on the same code even when this
                         // check fails.
-                        if (m81 >= cmbT1BoardType.Items.Count)
+                        if (term12Value >= cmbT1BoardType.Items.Count)
                         {
                             tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 1 Board Type Error!", "端口1板卡类型错误!");
                             tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                         }
                         else
                         {
-                            cmbT1BoardType.SelectedIndex = (int)m81;
+                            cmbT1BoardType.SelectedIndex = (int)term12Value;
                         }
                         //端口1功能
-                        switch (m81)
+                        switch (term12Value)
                         {
                             //HART
                             case 1:
@@ -463,15 +463,15 @@ namespace M104.UIL
                                     lblT1CurrVarMinUnit.Text = "℃";
                                 }
                                 //HART电流的输出模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[43]));
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[43]));
                                 // Device codes 0 and 1 map straight onto combo indexes 0 and 1,
                                 // and code 4 maps onto index 2. Codes 2 and 3 are not offered on
                                 // this output and are reported as an error.
-                                switch (m81)
+                                switch (term12Value)
                                 {
                                     case 0:
                                     case 1:
-                                        cmbT1CurrOutMode.SelectedIndex = (int)m81;
+                                        cmbT1CurrOutMode.SelectedIndex = (int)term12Value;
                                         break;
                                     case 4:
                                         cmbT1CurrOutMode.SelectedIndex = 2;
@@ -484,26 +484,26 @@ namespace M104.UIL
                                 //HART电流输出阻尼
                                 txbT1CurrOutDamp.Text = DataInfo.fCFCx00Param[44].ToString();
                                 //HART电流输出的信号模式
-                                m81 = ((uint)(DataInfo.fCFC0xxConfigParam[43]));
-                                if (m81 >= cmbT1CurrSignalMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFC0xxConfigParam[43]));
+                                if (term12Value >= cmbT1CurrSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 1 Current Signal Mode Error!", "端口1电流信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT1CurrSignalMode.SelectedIndex = (int)m81;
+                                    cmbT1CurrSignalMode.SelectedIndex = (int)term12Value;
                                 }
                                 //HART电流输出的故障模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[45]));
-                                if (m81 >= cmbT1CurrFaultMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[45]));
+                                if (term12Value >= cmbT1CurrFaultMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 1 Current Fault Mode Error!", "端口1电流故障模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT1CurrFaultMode.SelectedIndex = (int)m81;
+                                    cmbT1CurrFaultMode.SelectedIndex = (int)term12Value;
                                 }
                                 //HART电流输出20mA校准因子
                                 txbT1Curr20mACalFactor.Text = DataInfo.fCFC0xxConfigParam[38].ToString();
@@ -528,30 +528,30 @@ namespace M104.UIL
                                 cmbT1Mode.Items.Add("Modbus");
                                 cmbT1Mode.SelectedIndex = 0;
                                 //端口1modbus地址
-                                m81 = ((uint)(DataInfo.fCFC0xxConfigParam[218]));
+                                term12Value = ((uint)(DataInfo.fCFC0xxConfigParam[218]));
                                 // Valid Modbus slave addresses run from 1 to 247, since 0 is the
                                 // broadcast address. Outside that range the up-down control keeps
                                 // its old value, which also avoids the exception it throws for
                                 // values beyond its limits.
-                                if (m81 == 0 || m81 > 247)
+                                if (term12Value == 0 || term12Value > 247)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 1 Modbus Address Over Range", "端口1Modbus地址超范");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    nudT1MdbAddr.Value = m81;
+                                    nudT1MdbAddr.Value = term12Value;
                                 }
                                 //端口1modbus波特率
-                                m81 = ((uint)(DataInfo.fCFC0xxConfigParam[219]));
-                                if (m81 >= cmbT1MdbBdr.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFC0xxConfigParam[219]));
+                                if (term12Value >= cmbT1MdbBdr.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 1 Modbus Baudrate Over Range", "端口1Modbus波特率超范");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT1MdbBdr.SelectedIndex = (int)m81;
+                                    cmbT1MdbBdr.SelectedIndex = (int)term12Value;
                                 }
                                 //端口1modbus奇偶校验
                                 int m81z = ((int)(DataInfo.fCFC0xxConfigParam[220]));
@@ -589,22 +589,22 @@ namespace M104.UIL
 
                         //---------------终端2
                         //终端2端口类型
-                        m81 = ((uint)(DataInfo.fCFCx00Param[32]));
-                        if (m81 >= cmbT2BoardType.Items.Count)
+                        term12Value = ((uint)(DataInfo.fCFCx00Param[32]));
+                        if (term12Value >= cmbT2BoardType.Items.Count)
                         {
                             tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Board Type Error!", "端口2板卡类型错误!");
                             tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                         }
                         else
                         {
-                            cmbT2BoardType.SelectedIndex = (int)m81;
+                            cmbT2BoardType.SelectedIndex = (int)term12Value;
                         }
 
                         //端口2功能
-                        m81 = ((uint)(DataInfo.fCFCx00Param[38]));
+                        term12Value = ((uint)(DataInfo.fCFCx00Param[38]));
                         // Codes 5 to 10 each select one of the six terminal 2 panels. Exactly one
                         // of them is made visible and moved to (8, 56), and the rest are hidden.
-                        switch (m81)
+                        switch (term12Value)
                         {
                             //0-20mA输出
                             case 5:
@@ -648,14 +648,14 @@ namespace M104.UIL
                                     lblT2Curr0mAVarMinUnit.Text = "℃";
                                 }
                                 //电流0-20mA的输出模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[70]));
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[70]));
                                 // The 0-20 mA output accepts only device codes 3 and 4, which
                                 // become combo indexes 0 and 1 (for example, 4 − 3 = 1). Every
                                 // other code is reported as an error and leaves the combo
                                 // unchanged.
-                                if (m81 == 3 || m81 == 4)
+                                if (term12Value == 3 || term12Value == 4)
                                 {
-                                    cmbT2Curr0mAOutMode.SelectedIndex = (int)m81 - 3;
+                                    cmbT2Curr0mAOutMode.SelectedIndex = (int)term12Value - 3;
                                 }
                                 else
                                 {
@@ -665,26 +665,26 @@ namespace M104.UIL
                                 //电流0-20mA输出的阻尼
                                 txbT2Curr0mAOutDamp.Text = DataInfo.fCFCx00Param[73].ToString();
                                 //电流0-20mA输出信号模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[71]));
-                                if (m81 >= cmbT2Curr0mASignalMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[71]));
+                                if (term12Value >= cmbT2Curr0mASignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Current 0-20mA Signal Mode Error!", "端口2电流0-20mA信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2Curr0mASignalMode.SelectedIndex = (int)m81;
+                                    cmbT2Curr0mASignalMode.SelectedIndex = (int)term12Value;
                                 }
                                 //电流0-20mA输出故障模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[74]));
-                                if (m81 >= cmbT2Curr0mAFaultMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[74]));
+                                if (term12Value >= cmbT2Curr0mAFaultMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Current 0-20mA Fault Mode Error!", "端口2电流0-20mA故障模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2Curr0mAFaultMode.SelectedIndex = (int)m81;
+                                    cmbT2Curr0mAFaultMode.SelectedIndex = (int)term12Value;
                                 }
                                 //电流0-20mA输出20mA校准因子
                                 txbT2Curr0mA20mACalFactor.Text = DataInfo.fCFC0xxConfigParam[213].ToString();
@@ -739,12 +739,12 @@ namespace M104.UIL
                                     lblT2CurrVarMinUnit.Text = "℃";
                                 }
                                 //电流的输出模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[70]));
-                                switch (m81)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[70]));
+                                switch (term12Value)
                                 {
                                     case 0:
                                     case 1:
-                                        cmbT2CurrOutMode.SelectedIndex = (int)m81;
+                                        cmbT2CurrOutMode.SelectedIndex = (int)term12Value;
                                         break;
                                     case 4:
                                         cmbT2CurrOutMode.SelectedIndex = 2;
@@ -757,26 +757,26 @@ namespace M104.UIL
                                 //电流输出的阻尼
                                 txbT2CurrOutDamp.Text = DataInfo.fCFCx00Param[73].ToString();
                                 //电流输出信号模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[71]));
-                                if (m81 >= cmbT2CurrSignalMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[71]));
+                                if (term12Value >= cmbT2CurrSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Current 4-20mA Signal Mode Error!", "端口2电流4-20mA信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2CurrSignalMode.SelectedIndex = (int)m81;
+                                    cmbT2CurrSignalMode.SelectedIndex = (int)term12Value;
                                 }
                                 //电流输出故障模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[74]));
-                                if (m81 >= cmbT2CurrFaultMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[74]));
+                                if (term12Value >= cmbT2CurrFaultMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Current 4-20mA Fault Mode Error!", "端口2电流4-20mA故障模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2CurrFaultMode.SelectedIndex = (int)m81;
+                                    cmbT2CurrFaultMode.SelectedIndex = (int)term12Value;
                                 }
                                 //电流输出20mA校准因子
                                 txbT2Curr20mACalFactor.Text = DataInfo.fCFC0xxConfigParam[213].ToString();
@@ -811,15 +811,15 @@ namespace M104.UIL
                                 btnT2Mode.Enabled = true;
                                 //频率输出参数
                                 //频率输出模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[47]));
-                                if (m81 >= cmbT2FreqOutMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[47]));
+                                if (term12Value >= cmbT2FreqOutMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Freq. Output Mode Error!", "端口2频率输出模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2FreqOutMode.SelectedIndex = (int)m81;
+                                    cmbT2FreqOutMode.SelectedIndex = (int)term12Value;
                                 }
                                 //频率匹配变量
                                 if (DataInfo.fCFC0xxConfigParam[47] == 0)
@@ -849,39 +849,39 @@ namespace M104.UIL
                                 //频率上限
                                 txbT2FreqMax.Text = DataInfo.fCFC0xxConfigParam[44].ToString();
                                 //频率输出信号模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[48]));
-                                if (m81 >= cmbT2FreqSignalMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[48]));
+                                if (term12Value >= cmbT2FreqSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Freq. Signal Mode Error!", "端口2频率信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2FreqSignalMode.SelectedIndex = (int)m81;
+                                    cmbT2FreqSignalMode.SelectedIndex = (int)term12Value;
                                 }
                                 //频率故障模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[50]));
-                                if (m81 >= cmbT2FreqFaultMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[50]));
+                                if (term12Value >= cmbT2FreqFaultMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Freq. Fault Mode Error!", "端口2频率故障模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2FreqFaultMode.SelectedIndex = (int)m81;
+                                    cmbT2FreqFaultMode.SelectedIndex = (int)term12Value;
                                 }
                                 //频率下限
                                 txbT2FreqMin.Text = DataInfo.fCFCx00Param[49].ToString();
                                 //频率转换输出
-                                m81 = ((uint)(DataInfo.fCFCx00Param[52]));
-                                if (m81 >= cmbT2FreqConvertOut.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[52]));
+                                if (term12Value >= cmbT2FreqConvertOut.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Freq. Convert Output Error!", "端口2频率转换输出错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2FreqConvertOut.SelectedIndex = (int)m81;
+                                    cmbT2FreqConvertOut.SelectedIndex = (int)term12Value;
                                 }
                                 //频率故障值
                                 txbT2FreqFaultValue.Text = DataInfo.fCFCx00Param[51].ToString();
@@ -911,48 +911,48 @@ namespace M104.UIL
                                 btnT2Mode.Enabled = true;
                                 //开关量输出参数
                                 //开关量信号模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[55]));
-                                if (m81 >= cmbT2SwitchSignalMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[55]));
+                                if (term12Value >= cmbT2SwitchSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Signal Mode Error!", "端口2开关量信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchSignalMode.SelectedIndex = (int)m81;
+                                    cmbT2SwitchSignalMode.SelectedIndex = (int)term12Value;
                                 }
                                 //开关量极性
-                                m81 = ((uint)(DataInfo.fCFCx00Param[56]));
-                                if (m81 >= cmbT2SwitchPolarity.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[56]));
+                                if (term12Value >= cmbT2SwitchPolarity.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Polarity Error!", "端口2开关量极性错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchPolarity.SelectedIndex = (int)m81;
+                                    cmbT2SwitchPolarity.SelectedIndex = (int)term12Value;
                                 }
                                 //开关量关联事件
-                                m81 = ((uint)(DataInfo.fCFCx00Param[60]));
-                                if (m81 >= cmbT2SwitchRelatedEvent.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[60]));
+                                if (term12Value >= cmbT2SwitchRelatedEvent.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Related Events Error!", "端口2开关量关联事件错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchRelatedEvent.SelectedIndex = (int)m81;
+                                    cmbT2SwitchRelatedEvent.SelectedIndex = (int)term12Value;
                                 }
                                 //开关量限定选项
-                                m81 = ((uint)(DataInfo.fCFCx00Param[57]));
-                                if (m81 >= cmbT2SwitchLimitOption.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[57]));
+                                if (term12Value >= cmbT2SwitchLimitOption.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Limit Options Error!", "端口2开关量限定选项错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchLimitOption.SelectedIndex = (int)m81;
+                                    cmbT2SwitchLimitOption.SelectedIndex = (int)term12Value;
                                 }
                                 //开关量动作延时
                                 txbT2SwitchActionDelay.Text = DataInfo.fCFCx00Param[59].ToString();
@@ -993,15 +993,15 @@ namespace M104.UIL
                                     lblT2CurrInVarMinUnit.Text = "℃";
                                 }
                                 //电流输入模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[61]));
-                                if (m81 >= cmbT2CurrInMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[61]));
+                                if (term12Value >= cmbT2CurrInMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Current Input Mode Error!", "端口2电流输入模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2CurrInMode.SelectedIndex = (int)m81;
+                                    cmbT2CurrInMode.SelectedIndex = (int)term12Value;
                                 }
                                 //电流输入上限
                                 txbT2CurrInVarMax.Text = DataInfo.fCFCx00Param[63].ToString();
@@ -1025,48 +1025,48 @@ namespace M104.UIL
                                 cmbT2Mode.SelectedIndex = 0;
                                 btnT2Mode.Enabled = false;
                                 //开关量信号模式
-                                m81 = ((uint)(DataInfo.fCFCx00Param[147]));
-                                if (m81 >= cmbT2SwitchInSignalMode.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[147]));
+                                if (term12Value >= cmbT2SwitchInSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Signal Mode Error!", "端口2开关量信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchInSignalMode.SelectedIndex = (int)m81;
+                                    cmbT2SwitchInSignalMode.SelectedIndex = (int)term12Value;
                                 }
                                 //开关量极性
-                                m81 = ((uint)(DataInfo.fCFCx00Param[148]));
-                                if (m81 >= cmbT2SwitchInPolarity.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[148]));
+                                if (term12Value >= cmbT2SwitchInPolarity.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Polarity Error!", "端口2开关量极性错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchInPolarity.SelectedIndex = (int)m81;
+                                    cmbT2SwitchInPolarity.SelectedIndex = (int)term12Value;
                                 }
                                 //开关量关联事件
-                                m81 = ((uint)(DataInfo.fCFCx00Param[152]));
-                                if (m81 >= cmbT2SwitchInRelatedEvent.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[152]));
+                                if (term12Value >= cmbT2SwitchInRelatedEvent.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Related Events Error!", "端口2开关量关联事件错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchInRelatedEvent.SelectedIndex = (int)m81;
+                                    cmbT2SwitchInRelatedEvent.SelectedIndex = (int)term12Value;
                                 }
                                 //开关量限定选项
-                                m81 = ((uint)(DataInfo.fCFCx00Param[149]));
-                                if (m81 >= cmbT2SwitchInLimitOption.Items.Count)
+                                term12Value = ((uint)(DataInfo.fCFCx00Param[149]));
+                                if (term12Value >= cmbT2SwitchInLimitOption.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 2 Switch Limit Options Error!", "端口2开关量限定选项错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT2SwitchInLimitOption.SelectedIndex = (int)m81;
+                                    cmbT2SwitchInLimitOption.SelectedIndex = (int)term12Value;
                                 }
                                 //开关量动作延时
                                 txbT2SwitchInActionDelay.Text = DataInfo.fCFCx00Param[151].ToString();
@@ -1089,20 +1089,20 @@ namespace M104.UIL
                         }
 
                         //终端3端口类型
-                        uint m82 = ((uint)(DataInfo.fCFCx00Param[33]));
-                        if (m82 >= cmbT3BoardType.Items.Count)
+                        uint term3Value = ((uint)(DataInfo.fCFCx00Param[33]));
+                        if (term3Value >= cmbT3BoardType.Items.Count)
                         {
                             tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Board Type Error!", "端口3板卡类型错误!");
                             tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                         }
                         else
                         {
-                            cmbT3BoardType.SelectedIndex = (int)m82;
+                            cmbT3BoardType.SelectedIndex = (int)term3Value;
                         }
 
                         //端口3功能
-                        m82 = ((uint)(DataInfo.fCFCx00Param[40]));
-                        switch (m82)
+                        term3Value = ((uint)(DataInfo.fCFCx00Param[40]));
+                        switch (term3Value)
                         {
                             //0-20mA输出
                             case 5:
@@ -1144,12 +1144,12 @@ namespace M104.UIL
                                     lblT3Curr0mAVarMinUnit.Text = "℃";
                                 }
                                 //电流0-20mA的输出模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[99]));
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[99]));
                                 // Same mapping as terminal 2: codes 3 and 4 become indexes 0 and
                                 // 1.
-                                if (m82 == 3 || m82 == 4)
+                                if (term3Value == 3 || term3Value == 4)
                                 {
-                                    cmbT3Curr0mAOutMode.SelectedIndex = (int)m82 - 3;
+                                    cmbT3Curr0mAOutMode.SelectedIndex = (int)term3Value - 3;
                                 }
                                 else
                                 {
@@ -1159,26 +1159,26 @@ namespace M104.UIL
                                 //电流0-20mA输出的阻尼
                                 txbT3Curr0mAOutDamp.Text = DataInfo.fCFCx00Param[107].ToString();
                                 //电流0-20mA输出信号模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[100]));
-                                if (m82 >= cmbT3Curr0mASignalMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[100]));
+                                if (term3Value >= cmbT3Curr0mASignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Current 0-20mA Signal Mode Error!", "端口3电流0-20mA信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3Curr0mASignalMode.SelectedIndex = (int)m82;
+                                    cmbT3Curr0mASignalMode.SelectedIndex = (int)term3Value;
                                 }
                                 //电流0-20mA输出故障模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[108]));
-                                if (m82 >= cmbT3Curr0mAFaultMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[108]));
+                                if (term3Value >= cmbT3Curr0mAFaultMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Current 0-20mA Fault Mode Error!", "端口3电流0-20mA故障模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3Curr0mAFaultMode.SelectedIndex = (int)m82;
+                                    cmbT3Curr0mAFaultMode.SelectedIndex = (int)term3Value;
                                 }
                                 //电流0-20mA输出20mA校准因子
                                 txbT3Curr0mA20mACalFactor.Text = DataInfo.fCFCx00Param[104].ToString();
@@ -1233,12 +1233,12 @@ namespace M104.UIL
                                     lblT3CurrVarMinUnit.Text = "℃";
                                 }
                                 //电流的输出模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[99]));
-                                switch (m82)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[99]));
+                                switch (term3Value)
                                 {
                                     case 0:
                                     case 1:
-                                        cmbT3CurrOutMode.SelectedIndex = (int)m82;
+                                        cmbT3CurrOutMode.SelectedIndex = (int)term3Value;
                                         break;
                                     case 4:
                                         cmbT3CurrOutMode.SelectedIndex = 2;
@@ -1251,26 +1251,26 @@ namespace M104.UIL
                                 //电流输出的阻尼
                                 txbT3CurrOutDamp.Text = DataInfo.fCFCx00Param[107].ToString();
                                 //电流输出信号模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[100]));
-                                if (m82 >= cmbT3CurrSignalMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[100]));
+                                if (term3Value >= cmbT3CurrSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Current 4-20mA Signal Mode Error!", "端口3电流4-20mA信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3CurrSignalMode.SelectedIndex = (int)m82;
+                                    cmbT3CurrSignalMode.SelectedIndex = (int)term3Value;
                                 }
                                 //电流输出故障模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[108]));
-                                if (m82 >= cmbT3CurrFaultMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[108]));
+                                if (term3Value >= cmbT3CurrFaultMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Current 4-20mA Fault Mode Error!", "端口3电流4-20mA故障模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3CurrFaultMode.SelectedIndex = (int)m82;
+                                    cmbT3CurrFaultMode.SelectedIndex = (int)term3Value;
                                 }
                                 //电流输出20mA校准因子
                                 txbT3Curr20mACalFactor.Text = DataInfo.fCFCx00Param[104].ToString();
@@ -1302,15 +1302,15 @@ namespace M104.UIL
                                 btnT3Mode.Enabled = true;
                                 //频率输出参数
                                 //频率输出模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[76]));
-                                if (m82 >= cmbT3FreqOutMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[76]));
+                                if (term3Value >= cmbT3FreqOutMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Freq. Output Mode Error!", "端口3频率输出模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3FreqOutMode.SelectedIndex = (int)m82;
+                                    cmbT3FreqOutMode.SelectedIndex = (int)term3Value;
                                 }
                                 //频率匹配变量
                                 if (DataInfo.fCFCx00Param[78] == 0)
@@ -1340,39 +1340,39 @@ namespace M104.UIL
                                 //频率上限
                                 txbT3FreqMax.Text = DataInfo.fCFCx00Param[80].ToString();
                                 //频率输出信号模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[77]));
-                                if (m82 >= cmbT3FreqSignalMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[77]));
+                                if (term3Value >= cmbT3FreqSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Freq. Signal Mode Error!", "端口3频率信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3FreqSignalMode.SelectedIndex = (int)m82;
+                                    cmbT3FreqSignalMode.SelectedIndex = (int)term3Value;
                                 }
                                 //频率故障模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[83]));
-                                if (m82 >= cmbT3FreqFaultMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[83]));
+                                if (term3Value >= cmbT3FreqFaultMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Freq. Fault Mode Error!", "端口3频率故障模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3FreqFaultMode.SelectedIndex = (int)m82;
+                                    cmbT3FreqFaultMode.SelectedIndex = (int)term3Value;
                                 }
                                 //频率下限
                                 txbT3FreqMin.Text = DataInfo.fCFCx00Param[79].ToString();
                                 //频率转换输出
-                                m82 = ((uint)(DataInfo.fCFCx00Param[85]));
-                                if (m82 >= cmbT3FreqConvertOut.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[85]));
+                                if (term3Value >= cmbT3FreqConvertOut.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Freq. Convert Output Error!", "端口3频率转换输出错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3FreqConvertOut.SelectedIndex = (int)m82;
+                                    cmbT3FreqConvertOut.SelectedIndex = (int)term3Value;
                                 }
                                 //频率故障值
                                 txbT3FreqFaultValue.Text = DataInfo.fCFCx00Param[84].ToString();
@@ -1400,48 +1400,48 @@ namespace M104.UIL
                                 btnT3Mode.Enabled = true;
                                 //开关量输出参数
                                 //开关量信号模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[88]));
-                                if (m82 >= cmbT3SwitchSignalMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[88]));
+                                if (term3Value >= cmbT3SwitchSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Signal Mode Error!", "端口3开关量信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchSignalMode.SelectedIndex = (int)m82;
+                                    cmbT3SwitchSignalMode.SelectedIndex = (int)term3Value;
                                 }
                                 //开关量极性
-                                m82 = ((uint)(DataInfo.fCFCx00Param[89]));
-                                if (m82 >= cmbT3SwitchPolarity.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[89]));
+                                if (term3Value >= cmbT3SwitchPolarity.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Polarity Error!", "端口3开关量极性错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchPolarity.SelectedIndex = (int)m82;
+                                    cmbT3SwitchPolarity.SelectedIndex = (int)term3Value;
                                 }
                                 //开关量关联事件
-                                m82 = ((uint)(DataInfo.fCFCx00Param[93]));
-                                if (m82 >= cmbT3SwitchRelatedEvent.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[93]));
+                                if (term3Value >= cmbT3SwitchRelatedEvent.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Related Events Error!", "端口3开关量关联事件错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchRelatedEvent.SelectedIndex = (int)m82;
+                                    cmbT3SwitchRelatedEvent.SelectedIndex = (int)term3Value;
                                 }
                                 //开关量限定选项
-                                m82 = ((uint)(DataInfo.fCFCx00Param[90]));
-                                if (m82 >= cmbT3SwitchLimitOption.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[90]));
+                                if (term3Value >= cmbT3SwitchLimitOption.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Limit Options Error!", "端口3开关量限定选项错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchLimitOption.SelectedIndex = (int)m82;
+                                    cmbT3SwitchLimitOption.SelectedIndex = (int)term3Value;
                                 }
                                 //开关量动作延时
                                 txbT3SwitchActionDelay.Text = DataInfo.fCFCx00Param[92].ToString();
@@ -1482,15 +1482,15 @@ namespace M104.UIL
                                     lblT3CurrInVarMinUnit.Text = "℃";
                                 }
                                 //电流输入模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[94]));
-                                if (m82 >= cmbT3CurrInMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[94]));
+                                if (term3Value >= cmbT3CurrInMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Current Input Mode Error!", "端口3电流输入模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3CurrInMode.SelectedIndex = (int)m82;
+                                    cmbT3CurrInMode.SelectedIndex = (int)term3Value;
                                 }
                                 //电流输入上限
                                 txbT3CurrInVarMax.Text = DataInfo.fCFCx00Param[96].ToString();
@@ -1514,48 +1514,48 @@ namespace M104.UIL
                                 cmbT3Mode.SelectedIndex = 0;
                                 btnT3Mode.Enabled = false;
                                 //开关量信号模式
-                                m82 = ((uint)(DataInfo.fCFCx00Param[153]));
-                                if (m82 >= cmbT3SwitchInSignalMode.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[153]));
+                                if (term3Value >= cmbT3SwitchInSignalMode.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Signal Mode Error!", "端口3开关量信号模式错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchInSignalMode.SelectedIndex = (int)m82;
+                                    cmbT3SwitchInSignalMode.SelectedIndex = (int)term3Value;
                                 }
                                 //开关量极性
-                                m82 = ((uint)(DataInfo.fCFCx00Param[154]));
-                                if (m82 >= cmbT3SwitchInPolarity.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[154]));
+                                if (term3Value >= cmbT3SwitchInPolarity.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Polarity Error!", "端口3开关量极性错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchInPolarity.SelectedIndex = (int)m82;
+                                    cmbT3SwitchInPolarity.SelectedIndex = (int)term3Value;
                                 }
                                 //开关量关联事件
-                                m82 = ((uint)(DataInfo.fCFCx00Param[158]));
-                                if (m82 >= cmbT3SwitchInRelatedEvent.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[158]));
+                                if (term3Value >= cmbT3SwitchInRelatedEvent.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Related Events Error!", "端口3开关量关联事件错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchInRelatedEvent.SelectedIndex = (int)m82;
+                                    cmbT3SwitchInRelatedEvent.SelectedIndex = (int)term3Value;
                                 }
                                 //开关量限定选项
-                                m82 = ((uint)(DataInfo.fCFCx00Param[155]));
-                                if (m82 >= cmbT3SwitchInLimitOption.Items.Count)
+                                term3Value = ((uint)(DataInfo.fCFCx00Param[155]));
+                                if (term3Value >= cmbT3SwitchInLimitOption.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 3 Switch Limit Options Error!", "端口3开关量限定选项错误!");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT3SwitchInLimitOption.SelectedIndex = (int)m82;
+                                    cmbT3SwitchInLimitOption.SelectedIndex = (int)term3Value;
                                 }
                                 //开关量动作延时
                                 txbT3SwitchInActionDelay.Text = DataInfo.fCFCx00Param[157].ToString();
@@ -1577,40 +1577,40 @@ namespace M104.UIL
                                 break;
                         }
                         //通讯4地址
-                        uint m83 = ((uint)(DataInfo.fCFC0xxConfigParam[32]));
+                        uint term4Value = ((uint)(DataInfo.fCFC0xxConfigParam[32]));
                         // Same 1 to 247 address rule as terminal 1. Here the address, baud rate
                         // and parity are read whatever the board cases above found.
-                        if (m83 == 0 || m83 > 247)
+                        if (term4Value == 0 || term4Value > 247)
                         {
                             tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 4 Modbus Address Over Range", "端口4Modbus地址超范");
                             tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                         }
                         else
                         {
-                            nudT4MdbAddr.Value = m83;
+                            nudT4MdbAddr.Value = term4Value;
                         }
                         //端口4modbus波特率
-                        m83 = ((uint)(DataInfo.fCFC0xxConfigParam[33]));
-                        if (m83 >= cmbT4MdbBdr.Items.Count)
+                        term4Value = ((uint)(DataInfo.fCFC0xxConfigParam[33]));
+                        if (term4Value >= cmbT4MdbBdr.Items.Count)
                         {
                             tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 4 Modbus Baudrate Over Range", "端口4Modbus波特率超范");
                             tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                         }
                         else
                         {
-                            cmbT4MdbBdr.SelectedIndex = (int)m83;
+                            cmbT4MdbBdr.SelectedIndex = (int)term4Value;
                         }
                         //端口4modbus奇偶校验
-                        int m83z = ((int)(DataInfo.fCFC0xxConfigParam[34]));
+                        int term4Parity = ((int)(DataInfo.fCFC0xxConfigParam[34]));
                         // Because this is an int, a negative value passes this test unchanged.
-                        if (m83z >= cmbT4MdbParity.Items.Count)
+                        if (term4Parity >= cmbT4MdbParity.Items.Count)
                         {
                             tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 4 Modbus Parity Over Range", "端口4Modbus奇偶校验超范");
                             tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                         }
                         else
                         {
-                            cmbT4MdbParity.SelectedIndex = m83z;
+                            cmbT4MdbParity.SelectedIndex = term4Parity;
                         }
                     }
                     else
@@ -2035,10 +2035,10 @@ namespace M104.UIL
                         tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Connected successfully", "设备已连接");
                         tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.ForestGreen;
                         //仿真功能使能
-                        mm = ProgramInit.indexTable(FunctionEable, ((uint)(DataInfo.fCFCx00Param[124])));
-                        if (mm >= 0)
+                        index = ProgramInit.indexTable(FunctionEable, ((uint)(DataInfo.fCFCx00Param[124])));
+                        if (index >= 0)
                         {
-                            cmbSimuEnable.SelectedIndex = (int)mm;
+                            cmbSimuEnable.SelectedIndex = index;
                         }
                         //仿真流量
                         txbSimuValue.Text = DataInfo.fCFCx00Param[125].ToString();
@@ -2062,26 +2062,26 @@ namespace M104.UIL
                     {
                         tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Connected successfully", "设备已连接");
                         tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.ForestGreen;
-                        uint tr;
-                        tr = ((uint)(DataInfo.fCFC0xxConfigParam[106]));
+                        uint sensorType;
+                        sensorType = ((uint)(DataInfo.fCFC0xxConfigParam[106]));
                         // D7 pads with leading zeros to at least seven digits; for example, 1234
                         // becomes "0001234". Substring(0, 7) keeps only the first seven
                         // characters, so a longer number loses its trailing digits.
-                        string bc0 = tr.ToString("D7").Substring(0, 7);
+                        string digits = sensorType.ToString("D7").Substring(0, 7);
                         //传感器型号
-                        txbSensorType.Text = bc0;
+                        txbSensorType.Text = digits;
                         // D10 pads to ten digits before the leading part is cut off by the given
                         // length. That length must not exceed the padded string, or Substring
                         // throws.
-                        bc0 = DataInfo.uCFC0xxConfigParam[4].ToString("D10").Substring(0, 10);
+                        digits = DataInfo.uCFC0xxConfigParam[4].ToString("D10").Substring(0, 10);
                         //传感器证书号
-                        txbSensorLicence.Text = bc0;
+                        txbSensorLicence.Text = digits;
                         //变送器型号
-                        uint tbn3;
+                        uint transmitterType;
                         // The transmitter model text comes from converterType, not from the device
                         // arrays. Any unlisted code shows the same text as 300.
-                        tbn3 = ProgramInit.converterType; 
-                        switch (tbn3)
+                        transmitterType = ProgramInit.converterType; 
+                        switch (transmitterType)
                         {
                             case 300:
                                 txbTransmitterType.Text = "WMC-50";   //WMC-50
@@ -2097,21 +2097,21 @@ namespace M104.UIL
                                 break;
                         }
 
-                        bc0 = DataInfo.uCFC0xxConfigParam[3].ToString("D10").Substring(0, 10);
+                        digits = DataInfo.uCFC0xxConfigParam[3].ToString("D10").Substring(0, 10);
                         //变送器证书号
-                        txbTransmitterLicence.Text = bc0;
+                        txbTransmitterLicence.Text = digits;
                         //硬件版本
                         txbHardwareVersion.Text = DataInfo.fCFC0xxConfigParam[56].ToString("f2");
                         //软件版本
                         txbSoftwareVersion.Text = DataInfo.fCFC0xxConfigParam[55].ToString("f2");
                         // D8 pads to eight digits, so 1234567 becomes "01234567". Values with more
                         // than eight digits are cut to their first eight.
-                        bc0 = DataInfo.uCFC0xxConfigParam[5].ToString("D8").Substring(0, 8);
+                        digits = DataInfo.uCFC0xxConfigParam[5].ToString("D8").Substring(0, 8);
                         //标定时间
-                        txbCalDate.Text = bc0;
-                        bc0 = DataInfo.uCFC0xxConfigParam[6].ToString("D8").Substring(0, 8);
+                        txbCalDate.Text = digits;
+                        digits = DataInfo.uCFC0xxConfigParam[6].ToString("D8").Substring(0, 8);
                         //生产日期
-                        txbProductDate.Text = bc0;
+                        txbProductDate.Text = digits;
                     }
                     else
                     {
