@@ -244,7 +244,7 @@ namespace M104.UIL
                     // Each pass blocks the UI thread for 1 s. DoEvents is what keeps the status
                     // text and bar repainting. The text shows total and current step, for example
                     // "（30：1）" on the first pass.
-                    for (int aa = 0; aa < tspbAutoCal.Maximum; )
+                    for (int i = 0; i < tspbAutoCal.Maximum; )
                     {
                         Thread.Sleep(1000);
                         tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Auto Cal. In Progress... （",
@@ -252,7 +252,7 @@ namespace M104.UIL
                              "）";
                         tsslDeviceStatusInfo.ForeColor = Color.Black;
                         Application.DoEvents();
-                        aa++;
+                        i++;
                         tspbAutoCal.Increment(1);
                     }
                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Auto Cal. Success","自动校准成功");

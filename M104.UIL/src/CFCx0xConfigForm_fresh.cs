@@ -17,8 +17,8 @@ namespace M104.UIL
             byte[] Receive = new byte[260];
             byte[] tempReceiveBuffer = new byte[4];
             // Any index without a case below falls through to default and changes nothing.
-            int tb0 = tabcNormalParma.SelectedIndex;
-            switch (tb0)
+            int tab = tabcNormalParma.SelectedIndex;
+            switch (tab)
             {
                 case 0:
                     // Every connected branch first sets a green status line. A range check further
@@ -554,15 +554,15 @@ namespace M104.UIL
                                     cmbT1MdbBdr.SelectedIndex = (int)term12Value;
                                 }
                                 //端口1modbus奇偶校验
-                                int m81z = ((int)(DataInfo.fCFC0xxConfigParam[220]));
-                                if (m81z < 0 || m81z >= cmbT1MdbParity.Items.Count)
+                                int term1Parity = ((int)(DataInfo.fCFC0xxConfigParam[220]));
+                                if (term1Parity < 0 || term1Parity >= cmbT1MdbParity.Items.Count)
                                 {
                                     tsslDeviceStatusInfo.Text = ProgramInit.strLanguage("Terminal 1 Modbus Parity Over Range", "端口1Modbus奇偶校验超范");
                                     tsslDeviceStatusInfo.ForeColor = System.Drawing.Color.OrangeRed;
                                 }
                                 else
                                 {
-                                    cmbT1MdbParity.SelectedIndex = m81z;
+                                    cmbT1MdbParity.SelectedIndex = term1Parity;
                                 }
                                 break;
                             // Board code 0 and any unknown code hide both terminal 1 panels and

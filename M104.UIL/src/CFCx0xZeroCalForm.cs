@@ -189,7 +189,7 @@ namespace M104.UIL
         //自动校准按钮
         private void btnAutoCal_Click(object sender, EventArgs e)
         {
-            bool bi;
+            bool bFreshState;
 
             stopFreshRead();
             // Gives any serial exchange already in progress time to finish before this command
@@ -204,7 +204,7 @@ namespace M104.UIL
             {
                 // Saves the timer state so the auto-refresh setting can be put back after
                 // calibration; the timer stays off so no read is sent while the meter calibrates.
-                bi = tmrFresh.Enabled;
+                bFreshState = tmrFresh.Enabled;
                 tmrFresh.Enabled = false;
 
                 //界面处理
@@ -262,7 +262,7 @@ namespace M104.UIL
                 }
 
                 isAutoCalRunning = false;
-                tmrFresh.Enabled = bi;
+                tmrFresh.Enabled = bFreshState;
 
                 //界面处理
                 btnAutoCal.Enabled = true;
