@@ -601,7 +601,7 @@ namespace M104.UIL
                             // With BaudRateFormat 0, the stored value is an index into
                             // cmbMdb1Baudrate's item list. With any other format, it is the rate
                             // itself and is written straight into the combo text.
-                            if (SpMain.BaudRateFormat == 0)
+                            if (SpMain.BaudRateFormat == SpMain.indexFormat)
                             {
                                 uiData = (System.UInt32)DataInfo.fCFC0xxConfigParam[33];
                                 if (uiData >= cmbMdb1Baudrate.Items.Count)
@@ -688,7 +688,7 @@ namespace M104.UIL
                                             this.nudMdb2DeviceAddr.Value = uiData;
                                         }
 
-                                        if (SpMain.BaudRateFormat == 0)
+                                        if (SpMain.BaudRateFormat == SpMain.indexFormat)
                                         {
                                             uiData = (System.UInt32)DataInfo.fCFC0xxConfigParam[219];
                                             if (uiData >= cmbMdb2Baudrate.Items.Count)

@@ -307,7 +307,7 @@ namespace M104.UIL
 			{
 				MessageBox("Please Input Password!", "请先输入密码!");
 			}
-			else if (SpMain.BaudRateFormat == 0u)
+			else if (SpMain.BaudRateFormat == SpMain.indexFormat)
 			{
 				float num = System.Convert.ToSingle(this.cmbMdb1Baudrate.SelectedIndex);
 				if (num == (float)0)
@@ -558,7 +558,7 @@ namespace M104.UIL
 			{
 				MessageBox("Please Input Password!", "请先输入密码!");
 			}
-			else if (SpMain.BaudRateFormat == 0u)
+			else if (SpMain.BaudRateFormat == SpMain.indexFormat)
 			{
 				// Format 0: the combo index is written, and index 0 (1200) is rejected.
 				float num = System.Convert.ToSingle(this.cmbMdb2Baudrate.SelectedIndex);
