@@ -6,8 +6,8 @@ using Xunit;
 namespace M104.Tests
 {
     /// <summary>
-    /// CFCx0xConfigForm against the CFCx00 stand-in (model 300): a test per tab, and one per mended
-    /// slip.
+    /// CFCx0xConfigForm against the CFCx00 stand-in (model 300): a test per tab, and one per
+    /// terminal handler that must read or write its own register.
     /// </summary>
     [Collection("device")]
     public class Cfcx00ConfigTests
