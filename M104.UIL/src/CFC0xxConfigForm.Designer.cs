@@ -1322,6 +1322,7 @@ namespace M104.UIL
             resources.ApplyResources(this.btnMdb2Format, "btnMdb2Format");
             this.btnMdb2Format.Name = "btnMdb2Format";
             this.btnMdb2Format.UseVisualStyleBackColor = true;
+            this.btnMdb2Format.Click += new System.EventHandler(this.btnMdb2Format_Click);
             // 
             // cmbMdb2Parity
             // 

@@ -133,13 +133,11 @@ namespace M104.UIL
                     // whose button caption matches is written in the same click. The slot buttons
                     // must keep distinct captions, or one click sends several writes and only the
                     // last outcome stays in the status bar.
-                    if (btn != null && this.ScanListBtn[i].Text == btn.Text)
+                    // A slot with no measured value picked (SelectedIndex -1) is not written.
+                    if (btn != null && this.ScanListBtn[i].Text == btn.Text && this.ScanListCmb[i].SelectedIndex >= 0)
                     {
-                        // SelectedIndex is -1 when no measured value has been picked in this slot,
-                        // and ScanListAddress[-1] throws IndexOutOfRangeException before anything
-                        // is sent to the device. The value written is the register address of the
-                        // chosen measured value, for example index 6, "Volume Flow", gives 1022 +
-                        // 12 = 1034.
+                        // The value written is the register address of the chosen measured value,
+                        // for example index 6, "Volume Flow", gives 1022 + 12 = 1034.
                         ushort address = (ushort)this.ScanListAddress[this.ScanListCmb[i].SelectedIndex];
                         // The configuration register is chosen by slot position i, not by the
                         // selected value, so slot 1 writes 5000 and slot 10 writes 5018. Only the

@@ -502,8 +502,6 @@ namespace M104.UIL
 				// compared with the session address.
 				float y = System.Convert.ToSingle(this.cmbMdb1Format.SelectedIndex);
 				ProgramInit.CONFIG_F32_MODBUSDATAFORMAT.wrFloatParamNoVerify(SpMain.slaveAddress, y);
-				// If this read fails, no status message is set and the status line keeps its
-				// previous text.
 				if (ProgramInit.CONFIG_F32_MODBUSADDR.rdFloatParam(SpMain.slaveAddress, 3, out this.fv))
 				{
 					if (SpMain.slaveAddress == (byte)this.fv)
@@ -517,6 +515,11 @@ namespace M104.UIL
 						this.tsslOperateInfo.Text = ProgramInit.strLanguage("Modbus Format Set Failed", "Modbus通讯格式设置失败");
 						this.tsslOperateInfo.ForeColor = System.Drawing.Color.OrangeRed;
 					}
+				}
+				else
+				{
+					this.tsslOperateInfo.Text = ProgramInit.strLanguage("Modbus Format Set Failed", "Modbus通讯格式设置失败");
+					this.tsslOperateInfo.ForeColor = System.Drawing.Color.OrangeRed;
 				}
 			}
 			this.restartFreshRead();
@@ -618,6 +621,32 @@ namespace M104.UIL
 				else
 				{
 					this.tsslOperateInfo.Text = ProgramInit.strLanguage("Modbus 2 Parity Set Failed", "Modbus2奇偶检验设置失败");
+					this.tsslOperateInfo.ForeColor = System.Drawing.Color.OrangeRed;
+				}
+			}
+			this.restartFreshRead();
+		}
+
+		private void btnMdb2Format_Click(System.Object sender, System.EventArgs e)
+		{
+			this.stopFreshRead();
+			System.Threading.Thread.Sleep(500);
+			if (!ProgramInit.flagPWD)
+			{
+				MessageBox("Please Input Password!", "请先输入密码!");
+			}
+			else
+			{
+				float num = System.Convert.ToSingle(this.cmbMdb2Format.SelectedIndex);
+				if (ProgramInit.CONFIG_F32_MODBUSDATAFORMAT2.wrFloatParam(SpMain.slaveAddress, num, 3))
+				{
+					this.tsslOperateInfo.Text = ProgramInit.strLanguage("Modbus 2 Format Set Successfully", "Modbus2通讯格式设置成功");
+					this.tsslOperateInfo.ForeColor = System.Drawing.Color.ForestGreen;
+					DataInfo.fCFC0xxConfigParam[221] = num;
+				}
+				else
+				{
+					this.tsslOperateInfo.Text = ProgramInit.strLanguage("Modbus 2 Format Set Failed", "Modbus2通讯格式设置失败");
 					this.tsslOperateInfo.ForeColor = System.Drawing.Color.OrangeRed;
 				}
 			}

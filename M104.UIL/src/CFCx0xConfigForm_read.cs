@@ -570,7 +570,7 @@ namespace M104.UIL
             {
                 MessageBox("Please Input Password!", "请先输入密码!");
             }
-            else
+            else if (cmbMassFlowUnit.SelectedIndex >= 0)
             {
                 fv = MassFlowUnit[cmbMassFlowUnit.SelectedIndex];
                 if (ProgramInit.C300_F32_MassFlowUnit.wrFloatParam(SpMain.slaveAddress, fv, 3))
@@ -597,7 +597,7 @@ namespace M104.UIL
             {
                 MessageBox("Please Input Password!", "请先输入密码!");
             }
-            else
+            else if (cmbVolumeFlowUnit.SelectedIndex >= 0)
             {
                 fv = VoluFlowUnit[cmbVolumeFlowUnit.SelectedIndex];
                 if (ProgramInit.C300_F32_VolFlowUnit.wrFloatParam(SpMain.slaveAddress, fv, 3))

@@ -960,6 +960,16 @@ namespace M104.UIL
 
                 }
 
+                else
+
+                {
+
+                    tsslOperateInfo.Text = ProgramInit.strLanguage("Terminal 1 Format Set Failed", "端口1Modbus通讯格式设置失败");
+
+                    tsslOperateInfo.ForeColor = System.Drawing.Color.OrangeRed;
+
+                }
+
             }
 
             restartFreshRead();

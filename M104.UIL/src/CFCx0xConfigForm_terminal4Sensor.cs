@@ -403,6 +403,11 @@ namespace M104.UIL
                     tsslOperateInfo.ForeColor = Color.OrangeRed;
                 }
             }
+            else
+            {
+                tsslOperateInfo.Text = ProgramInit.strLanguage("Terminal 4 Format Set Failed", "端口4Modbus通讯格式设置失败");
+                tsslOperateInfo.ForeColor = Color.OrangeRed;
+            }
 
             restartFreshRead();
         }

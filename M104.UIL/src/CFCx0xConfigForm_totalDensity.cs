@@ -147,7 +147,7 @@ public partial class CFCx0xConfigForm : Form
         {
             MessageBox("Please Input Password!", "请先输入密码!");
         }
-        else
+        else if (cmbMassTotalUnit.SelectedIndex >= 0)
         {
             fv = MassUnit[cmbMassTotalUnit.SelectedIndex];
             // This handler has no try block, so an exception from the write skips
@@ -177,7 +177,7 @@ public partial class CFCx0xConfigForm : Form
         {
             MessageBox("Please Input Password!", "请先输入密码!");
         }
-        else
+        else if (cmbVolumeTotalUnit.SelectedIndex >= 0)
         {
             // This handler has no try block.
             fv = VoluUnit[cmbVolumeTotalUnit.SelectedIndex];
@@ -418,7 +418,7 @@ public partial class CFCx0xConfigForm : Form
         {
             MessageBox("Please Input Password!", "请先输入密码!");
         }
-        else
+        else if (cmbTempUnit.SelectedIndex >= 0)
         {
             // The device's temperature unit code is cached in fCFCx00Param slot 4.
             fv = TempUnit[cmbTempUnit.SelectedIndex];
@@ -445,7 +445,7 @@ public partial class CFCx0xConfigForm : Form
         {
             MessageBox("Please Input Password!", "请先输入密码!");
         }
-        else
+        else if (cmbDensityUnit.SelectedIndex >= 0)
         {
             // The device's density unit code is cached in fCFCx00Param slot 5.
             fv = DensityUnit[cmbDensityUnit.SelectedIndex];

@@ -186,6 +186,11 @@ namespace M104.Tests
                 Refresh(form);
                 Assert.Equal("Even", Ui.Text(form, "cmbMdb1Parity"));
                 Assert.Equal("12", Ui.Text(form, "nudMdb1DeviceAddr"));
+
+                // A format read-back that gets no answer is reported as a failure.
+                device.Stop();
+                Ui.Click(form, "btnMdb1Format_Click");
+                Assert.Equal("Modbus Format Set Failed", Ui.Get<ToolStripItem>(form, "tsslOperateInfo").Text);
             }
         }
 
@@ -203,7 +208,10 @@ namespace M104.Tests
                 Assert.True(Ui.Get<Control>(form, "gpbModbusRTU2").Visible);
                 Ui.Choose(form, "cmbMdb2Parity", 1);
                 Ui.Click(form, "btnMdb2Parity_Click");
+                Ui.Choose(form, "cmbMdb2Format", 2);
+                Ui.Call(Ui.Get<Button>(form, "btnMdb2Format"), "OnClick", System.EventArgs.Empty);
                 Assert.Equal(1f, Device.Holding(1478));
+                Assert.Equal(2f, Device.Holding(1480));
             }
         }
 
@@ -284,6 +292,11 @@ namespace M104.Tests
                 Assert.Equal(1034u, Device.HoldingUInt(5004));
                 Assert.Equal(1034u, DataInfo.uCFC0xxConfigParam[9 + 2]);
                 Assert.Equal(1024u, DataInfo.uCFC0xxConfigParam[9 + 1]);
+
+                // A slot with no measured value picked writes nothing.
+                Ui.Choose(form, "cmbScanList4", -1);
+                Ui.Call(form, "ScanListBtn_Click", Ui.Get<Button>(form, "btnScanList4"), System.EventArgs.Empty);
+                Assert.Equal(1034u, Device.HoldingUInt(5006));
             }
         }
 

@@ -29,6 +29,11 @@ namespace M104.Tests
             return Ui.Get<Control>(form, group).Visible;
         }
 
+        private static string Operation(Form form)
+        {
+            return Ui.Get<ToolStripItem>(form, "tsslOperateInfo").Text;
+        }
+
         [Fact]
         public void FlowTab()
         {
@@ -58,6 +63,10 @@ namespace M104.Tests
                 Assert.Equal(1f, Device.Holding(1038));
                 Assert.Equal(78f, Device.Holding(1600));
                 Assert.Equal(17f, Device.Holding(1604));
+                // A unit combo with nothing picked writes nothing.
+                Ui.Choose(form, "cmbMassFlowUnit", -1);
+                Ui.Click(form, "btnMassFlowUnit_Click");
+                Assert.Equal(78f, Device.Holding(1600));
                 Assert.Equal(0.7f, Device.Holding(1040));
                 Assert.Equal(8000f, Device.Holding(1264));
                 Assert.Equal(16000f, Device.Holding(1262));
@@ -175,6 +184,13 @@ namespace M104.Tests
                 Assert.Equal(0f, Device.Holding(1094));
                 Assert.Equal(6f, Device.Holding(1090));
                 Assert.Equal(200f, Device.Holding(1088));
+
+                // A format read-back that gets no answer is reported as a failure.
+                device.Stop();
+                Ui.Click(form, "btnT1MdbFormat_Click");
+                Assert.Equal("Terminal 1 Format Set Failed", Operation(form));
+                Ui.Click(form, "btnT4MdbFormat_Click");
+                Assert.Equal("Terminal 4 Format Set Failed", Operation(form));
             });
         }
 
